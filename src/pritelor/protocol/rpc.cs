@@ -115,6 +115,118 @@ namespace pritelor.protocol {
     }
     #endregion
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class NO_RESPONSE : pb::GeneratedMessage<NO_RESPONSE, NO_RESPONSE.Builder> {
+    private static readonly NO_RESPONSE defaultInstance = new NO_RESPONSE();
+    private NO_RESPONSE() { }
+    public static NO_RESPONSE DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_NO_RESPONSE__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<NO_RESPONSE, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class Address : pb::GeneratedMessage<Address, Address.Builder> {
+    private static readonly Address defaultInstance = new Address();
+    private Address() { }
+    public static Address DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_Address__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<Address, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ProcessId : pb::GeneratedMessage<ProcessId, ProcessId.Builder> {
+    private static readonly ProcessId defaultInstance = new ProcessId();
+    private ProcessId() { }
+    public static ProcessId DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_ProcessId__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ProcessId, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ObjectAddress : pb::GeneratedMessage<ObjectAddress, ObjectAddress.Builder> {
+    private static readonly ObjectAddress defaultInstance = new ObjectAddress();
+    private ObjectAddress() { }
+    public static ObjectAddress DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_ObjectAddress__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ObjectAddress, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class NoData : pb::GeneratedMessage<NoData, NoData.Builder> {
+    private static readonly NoData defaultInstance = new NoData();
+    private NoData() { }
+    public static NoData DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_NoData__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<NoData, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ErrorInfo : pb::GeneratedMessage<ErrorInfo, ErrorInfo.Builder> {
+    private static readonly ErrorInfo defaultInstance = new ErrorInfo();
+    private ErrorInfo() { }
+    public static ErrorInfo DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_ErrorInfo__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ErrorInfo, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class Header : pb::GeneratedMessage<Header, Header.Builder> {
+    private static readonly Header defaultInstance = new Header();
+    private Header() { }
+    public static Header DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_Header__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<Header, Builder> {
+    }
+  }
 }
 
 #endregion
