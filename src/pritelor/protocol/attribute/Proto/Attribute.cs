@@ -88,4 +88,55 @@ namespace pritelor.protocol.attribute.Proto {
   }
 }
 
+namespace pritelor.protocol.attribute {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class Variant : pb::GeneratedMessage<Variant, Variant.Builder> {
+    private static readonly Variant defaultInstance = new Variant();
+    private Variant() { }
+    public static Variant DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.attribute.Proto.Attribute.internal__static_pritelor_protocol_attribute_Variant__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<Variant, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class Attribute : pb::GeneratedMessage<Attribute, Attribute.Builder> {
+    private static readonly Attribute defaultInstance = new Attribute();
+    private Attribute() { }
+    public static Attribute DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.attribute.Proto.Attribute.internal__static_pritelor_protocol_attribute_Attribute__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<Attribute, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class AttributeFilter : pb::GeneratedMessage<AttributeFilter, AttributeFilter.Builder> {
+    private static readonly AttributeFilter defaultInstance = new AttributeFilter();
+    private AttributeFilter() { }
+    public static AttributeFilter DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.attribute.Proto.Attribute.internal__static_pritelor_protocol_attribute_AttributeFilter__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<AttributeFilter, Builder> {
+    }
+  }
+}
+
+
 #endregion Designer generated code

@@ -108,4 +108,84 @@ namespace pritelor.protocol.server_pool.Proto {
     #endregion
   }
   #endregion
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class GetLoadRequest : pb::GeneratedMessage<GetLoadRequest, GetLoadRequest.Builder> {
+    private static readonly GetLoadRequest defaultInstance = new GetLoadRequest();
+    private GetLoadRequest() { }
+    public static GetLoadRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.server_pool.Proto.ServerPoolService.internal__static_pritelor_protocol_server_pool_GetLoadRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<GetLoadRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ServerState : pb::GeneratedMessage<ServerState, ServerState.Builder> {
+    private static readonly ServerState defaultInstance = new ServerState();
+    private ServerState() { }
+    public static ServerState DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.server_pool.Proto.ServerPoolService.internal__static_pritelor_protocol_server_pool_ServerState__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ServerState, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ServerInfo : pb::GeneratedMessage<ServerInfo, ServerInfo.Builder> {
+    private static readonly ServerInfo defaultInstance = new ServerInfo();
+    private ServerInfo() { }
+    public static ServerInfo DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.server_pool.Proto.ServerPoolService.internal__static_pritelor_protocol_server_pool_ServerInfo__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ServerInfo, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class PoolStateRequest : pb::GeneratedMessage<PoolStateRequest, PoolStateRequest.Builder> {
+    private static readonly PoolStateRequest defaultInstance = new PoolStateRequest();
+    private PoolStateRequest() { }
+    public static PoolStateRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.server_pool.Proto.ServerPoolService.internal__static_pritelor_protocol_server_pool_PoolStateRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<PoolStateRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class PoolStateResponse : pb::GeneratedMessage<PoolStateResponse, PoolStateResponse.Builder> {
+    private static readonly PoolStateResponse defaultInstance = new PoolStateResponse();
+    private PoolStateResponse() { }
+    public static PoolStateResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.server_pool.Proto.ServerPoolService.internal__static_pritelor_protocol_server_pool_PoolStateResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<PoolStateResponse, Builder> {
+    }
+  }
 }
