@@ -75,4 +75,417 @@ namespace D3.AuctionHouse {
           }, assigner);
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class Item : pb::GeneratedMessage<Item, Item.Builder> {
+    public const int IdFieldNumber = 1;
+    public const int GeneratorFieldNumber = 2;
+
+    private static readonly Item defaultInstance = new Item().MakeReadOnly();
+    private static readonly string[] _itemFieldNames = new string[] { "generator", "id" };
+    private static readonly uint[] _itemFieldTags = new uint[] { 18, 10 };
+
+    private bool hasId;
+    private global::D3.OnlineService.ItemId id_;
+    private bool hasGenerator;
+    private global::D3.Items.Generator generator_;
+    private int memoizedSerializedSize = -1;
+
+    private Item() { }
+
+    public static Item DefaultInstance {
+      get { return defaultInstance; }
+    }
+
+    public override Item DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+
+    protected override Item ThisMessage {
+      get { return this; }
+    }
+
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::D3.AuctionHouse.AuctionHouse.internal__static_D3_AuctionHouse_Item__Descriptor; }
+    }
+
+    protected override pb::FieldAccess.FieldAccessorTable<Item, Item.Builder> InternalFieldAccessors {
+      get { return global::D3.AuctionHouse.AuctionHouse.internal__static_D3_AuctionHouse_Item__FieldAccessorTable; }
+    }
+
+    public bool HasId {
+      get { return hasId; }
+    }
+    public global::D3.OnlineService.ItemId Id {
+      get { return id_ ?? global::D3.OnlineService.ItemId.DefaultInstance; }
+    }
+
+    public bool HasGenerator {
+      get { return hasGenerator; }
+    }
+    public global::D3.Items.Generator Generator {
+      get { return generator_ ?? global::D3.Items.Generator.DefaultInstance; }
+    }
+
+    public override bool IsInitialized {
+      get {
+        if (!hasId) return false;
+        if (!hasGenerator) return false;
+        if (HasId) {
+          if (!Id.IsInitialized) return false;
+        }
+        if (HasGenerator) {
+          if (!Generator.IsInitialized) return false;
+        }
+        return true;
+      }
+    }
+
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      int size = SerializedSize;
+      string[] field_names = _itemFieldNames;
+      if (hasId) {
+        output.WriteMessage(1, field_names[1], Id);
+      }
+      if (hasGenerator) {
+        output.WriteMessage(2, field_names[0], Generator);
+      }
+      UnknownFields.WriteTo(output);
+    }
+
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+
+        size = 0;
+        if (hasId) {
+          size += pb::CodedOutputStream.ComputeMessageSize(1, Id);
+        }
+        if (hasGenerator) {
+          size += pb::CodedOutputStream.ComputeMessageSize(2, Generator);
+        }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+    }
+
+    private Item MakeReadOnly() {
+      return this;
+    }
+
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(Item prototype) {
+      return new Builder(prototype);
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class Builder : pb::GeneratedBuilder<Item, Builder> {
+      private bool resultIsReadOnly;
+      private Item result;
+
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+
+      internal Builder(Item cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+
+      private Item PrepareBuilder() {
+        if (resultIsReadOnly) {
+          Item original = result;
+          result = new Item();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+
+      protected override Item MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+
+      public override pbd::MessageDescriptor DescriptorForType {
+        get { return global::D3.AuctionHouse.Item.Descriptor; }
+      }
+
+      public override Item DefaultInstanceForType {
+        get { return global::D3.AuctionHouse.Item.DefaultInstance; }
+      }
+
+      public override Item BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+
+      public override Builder MergeFrom(pb::IMessage other) {
+        if (other is Item) {
+          return MergeFrom((Item) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
+      public override Builder MergeFrom(Item other) {
+        if (other == global::D3.AuctionHouse.Item.DefaultInstance) return this;
+        PrepareBuilder();
+        if (other.HasId) {
+          MergeId(other.Id);
+        }
+        if (other.HasGenerator) {
+          MergeGenerator(other.Generator);
+        }
+        this.MergeUnknownFields(other.UnknownFields);
+        return this;
+      }
+
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        pb::UnknownFieldSet.Builder unknownFields = null;
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_itemFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _itemFieldTags[field_ordinal];
+            else {
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                if (unknownFields != null) {
+                  this.UnknownFields = unknownFields.Build();
+                }
+                return this;
+              }
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 10: {
+              global::D3.OnlineService.ItemId.Builder subBuilder = global::D3.OnlineService.ItemId.CreateBuilder();
+              if (result.hasId) {
+                subBuilder.MergeFrom(Id);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Id = subBuilder.BuildPartial();
+              break;
+            }
+            case 18: {
+              global::D3.Items.Generator.Builder subBuilder = global::D3.Items.Generator.CreateBuilder();
+              if (result.hasGenerator) {
+                subBuilder.MergeFrom(Generator);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Generator = subBuilder.BuildPartial();
+              break;
+            }
+          }
+        }
+
+        if (unknownFields != null) {
+          this.UnknownFields = unknownFields.Build();
+        }
+        return this;
+      }
+
+
+      public bool HasId {
+        get { return result.hasId; }
+      }
+      public global::D3.OnlineService.ItemId Id {
+        get { return result.Id; }
+        set { SetId(value); }
+      }
+      public Builder SetId(global::D3.OnlineService.ItemId value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasId = true;
+        result.id_ = value;
+        return this;
+      }
+      public Builder SetId(global::D3.OnlineService.ItemId.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasId = true;
+        result.id_ = builderForValue.Build();
+        return this;
+      }
+      public Builder MergeId(global::D3.OnlineService.ItemId value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        if (result.hasId &&
+            result.id_ != global::D3.OnlineService.ItemId.DefaultInstance) {
+            result.id_ = global::D3.OnlineService.ItemId.CreateBuilder(result.id_).MergeFrom(value).BuildPartial();
+        } else {
+          result.id_ = value;
+        }
+        result.hasId = true;
+        return this;
+      }
+      public Builder ClearId() {
+        PrepareBuilder();
+        result.hasId = false;
+        result.id_ = null;
+        return this;
+      }
+
+      public bool HasGenerator {
+        get { return result.hasGenerator; }
+      }
+      public global::D3.Items.Generator Generator {
+        get { return result.Generator; }
+        set { SetGenerator(value); }
+      }
+      public Builder SetGenerator(global::D3.Items.Generator value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasGenerator = true;
+        result.generator_ = value;
+        return this;
+      }
+      public Builder SetGenerator(global::D3.Items.Generator.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasGenerator = true;
+        result.generator_ = builderForValue.Build();
+        return this;
+      }
+      public Builder MergeGenerator(global::D3.Items.Generator value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        if (result.hasGenerator &&
+            result.generator_ != global::D3.Items.Generator.DefaultInstance) {
+            result.generator_ = global::D3.Items.Generator.CreateBuilder(result.generator_).MergeFrom(value).BuildPartial();
+        } else {
+          result.generator_ = value;
+        }
+        result.hasGenerator = true;
+        return this;
+      }
+      public Builder ClearGenerator() {
+        PrepareBuilder();
+        result.hasGenerator = false;
+        result.generator_ = null;
+        return this;
+      }
+    }
+    static Item() {
+      object.ReferenceEquals(global::D3.AuctionHouse.AuctionHouse.Descriptor, null);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class InventoryOperations : pb::GeneratedMessage<InventoryOperations, InventoryOperations.Builder> {
+    private static readonly InventoryOperations defaultInstance = new InventoryOperations();
+    private InventoryOperations() { }
+    public static InventoryOperations DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::D3.AuctionHouse.AuctionHouse.internal__static_D3_AuctionHouse_InventoryOperations__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<InventoryOperations, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class AuthorizeInfo : pb::GeneratedMessage<AuthorizeInfo, AuthorizeInfo.Builder> {
+    private static readonly AuthorizeInfo defaultInstance = new AuthorizeInfo();
+    private AuthorizeInfo() { }
+    public static AuthorizeInfo DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::D3.AuctionHouse.AuctionHouse.internal__static_D3_AuctionHouse_AuthorizeInfo__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<AuthorizeInfo, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ClaimInfo : pb::GeneratedMessage<ClaimInfo, ClaimInfo.Builder> {
+    private static readonly ClaimInfo defaultInstance = new ClaimInfo();
+    private ClaimInfo() { }
+    public static ClaimInfo DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::D3.AuctionHouse.AuctionHouse.internal__static_D3_AuctionHouse_ClaimInfo__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ClaimInfo, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class AccountInfo : pb::GeneratedMessage<AccountInfo, AccountInfo.Builder> {
+    private static readonly AccountInfo defaultInstance = new AccountInfo();
+    private AccountInfo() { }
+    public static AccountInfo DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::D3.AuctionHouse.AuctionHouse.internal__static_D3_AuctionHouse_AccountInfo__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<AccountInfo, Builder> {
+    }
+  }
 }
