@@ -296,6 +296,374 @@ namespace pritelor.protocol.game_master {
     #endregion
     
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class JoinGameRequest : pb::GeneratedMessage<JoinGameRequest, JoinGameRequest.Builder> {
+    private static readonly JoinGameRequest defaultInstance = new JoinGameRequest();
+    private JoinGameRequest() { }
+    public static JoinGameRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_JoinGameRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<JoinGameRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class JoinGameResponse : pb::GeneratedMessage<JoinGameResponse, JoinGameResponse.Builder> {
+    private static readonly JoinGameResponse defaultInstance = new JoinGameResponse();
+    private JoinGameResponse() { }
+    public static JoinGameResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_JoinGameResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<JoinGameResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ListFactoriesRequest : pb::GeneratedMessage<ListFactoriesRequest, ListFactoriesRequest.Builder> {
+    private static readonly ListFactoriesRequest defaultInstance = new ListFactoriesRequest();
+    private ListFactoriesRequest() { }
+    public static ListFactoriesRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_ListFactoriesRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ListFactoriesRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ListFactoriesResponse : pb::GeneratedMessage<ListFactoriesResponse, ListFactoriesResponse.Builder> {
+    private static readonly ListFactoriesResponse defaultInstance = new ListFactoriesResponse();
+    private ListFactoriesResponse() { }
+    public static ListFactoriesResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_ListFactoriesResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ListFactoriesResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class FindGameRequest : pb::GeneratedMessage<FindGameRequest, FindGameRequest.Builder> {
+    private static readonly FindGameRequest defaultInstance = new FindGameRequest();
+    private FindGameRequest() { }
+    public static FindGameRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_FindGameRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<FindGameRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class FindGameResponse : pb::GeneratedMessage<FindGameResponse, FindGameResponse.Builder> {
+    private static readonly FindGameResponse defaultInstance = new FindGameResponse();
+    private FindGameResponse() { }
+    public static FindGameResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_FindGameResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<FindGameResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class CancelGameRequest : pb::GeneratedMessage<CancelGameRequest, CancelGameRequest.Builder> {
+    private static readonly CancelGameRequest defaultInstance = new CancelGameRequest();
+    private CancelGameRequest() { }
+    public static CancelGameRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_CancelGameRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<CancelGameRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class GameEndedNotification : pb::GeneratedMessage<GameEndedNotification, GameEndedNotification.Builder> {
+    private static readonly GameEndedNotification defaultInstance = new GameEndedNotification();
+    private GameEndedNotification() { }
+    public static GameEndedNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_GameEndedNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<GameEndedNotification, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class PlayerLeftNotification : pb::GeneratedMessage<PlayerLeftNotification, PlayerLeftNotification.Builder> {
+    private static readonly PlayerLeftNotification defaultInstance = new PlayerLeftNotification();
+    private PlayerLeftNotification() { }
+    public static PlayerLeftNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_PlayerLeftNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<PlayerLeftNotification, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class RegisterServerRequest : pb::GeneratedMessage<RegisterServerRequest, RegisterServerRequest.Builder> {
+    private static readonly RegisterServerRequest defaultInstance = new RegisterServerRequest();
+    private RegisterServerRequest() { }
+    public static RegisterServerRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_RegisterServerRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<RegisterServerRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class UnregisterServerRequest : pb::GeneratedMessage<UnregisterServerRequest, UnregisterServerRequest.Builder> {
+    private static readonly UnregisterServerRequest defaultInstance = new UnregisterServerRequest();
+    private UnregisterServerRequest() { }
+    public static UnregisterServerRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_UnregisterServerRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<UnregisterServerRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class RegisterUtilitiesRequest : pb::GeneratedMessage<RegisterUtilitiesRequest, RegisterUtilitiesRequest.Builder> {
+    private static readonly RegisterUtilitiesRequest defaultInstance = new RegisterUtilitiesRequest();
+    private RegisterUtilitiesRequest() { }
+    public static RegisterUtilitiesRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_RegisterUtilitiesRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<RegisterUtilitiesRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class UnregisterUtilitiesRequest : pb::GeneratedMessage<UnregisterUtilitiesRequest, UnregisterUtilitiesRequest.Builder> {
+    private static readonly UnregisterUtilitiesRequest defaultInstance = new UnregisterUtilitiesRequest();
+    private UnregisterUtilitiesRequest() { }
+    public static UnregisterUtilitiesRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_UnregisterUtilitiesRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<UnregisterUtilitiesRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class SubscribeRequest : pb::GeneratedMessage<SubscribeRequest, SubscribeRequest.Builder> {
+    private static readonly SubscribeRequest defaultInstance = new SubscribeRequest();
+    private SubscribeRequest() { }
+    public static SubscribeRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_SubscribeRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<SubscribeRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class SubscribeResponse : pb::GeneratedMessage<SubscribeResponse, SubscribeResponse.Builder> {
+    private static readonly SubscribeResponse defaultInstance = new SubscribeResponse();
+    private SubscribeResponse() { }
+    public static SubscribeResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_SubscribeResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<SubscribeResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class UnsubscribeRequest : pb::GeneratedMessage<UnsubscribeRequest, UnsubscribeRequest.Builder> {
+    private static readonly UnsubscribeRequest defaultInstance = new UnsubscribeRequest();
+    private UnsubscribeRequest() { }
+    public static UnsubscribeRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_UnsubscribeRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<UnsubscribeRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ChangeGameRequest : pb::GeneratedMessage<ChangeGameRequest, ChangeGameRequest.Builder> {
+    private static readonly ChangeGameRequest defaultInstance = new ChangeGameRequest();
+    private ChangeGameRequest() { }
+    public static ChangeGameRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_ChangeGameRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ChangeGameRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class GetFactoryInfoRequest : pb::GeneratedMessage<GetFactoryInfoRequest, GetFactoryInfoRequest.Builder> {
+    private static readonly GetFactoryInfoRequest defaultInstance = new GetFactoryInfoRequest();
+    private GetFactoryInfoRequest() { }
+    public static GetFactoryInfoRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_GetFactoryInfoRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<GetFactoryInfoRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class GetFactoryInfoResponse : pb::GeneratedMessage<GetFactoryInfoResponse, GetFactoryInfoResponse.Builder> {
+    private static readonly GetFactoryInfoResponse defaultInstance = new GetFactoryInfoResponse();
+    private GetFactoryInfoResponse() { }
+    public static GetFactoryInfoResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_GetFactoryInfoResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<GetFactoryInfoResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class GetGameStatsRequest : pb::GeneratedMessage<GetGameStatsRequest, GetGameStatsRequest.Builder> {
+    private static readonly GetGameStatsRequest defaultInstance = new GetGameStatsRequest();
+    private GetGameStatsRequest() { }
+    public static GetGameStatsRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_GetGameStatsRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<GetGameStatsRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class GetGameStatsResponse : pb::GeneratedMessage<GetGameStatsResponse, GetGameStatsResponse.Builder> {
+    private static readonly GetGameStatsResponse defaultInstance = new GetGameStatsResponse();
+    private GetGameStatsResponse() { }
+    public static GetGameStatsResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_GetGameStatsResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<GetGameStatsResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class FactoryUpdateNotification : pb::GeneratedMessage<FactoryUpdateNotification, FactoryUpdateNotification.Builder> {
+    private static readonly FactoryUpdateNotification defaultInstance = new FactoryUpdateNotification();
+    private FactoryUpdateNotification() { }
+    public static FactoryUpdateNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_FactoryUpdateNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<FactoryUpdateNotification, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class GameFoundNotification : pb::GeneratedMessage<GameFoundNotification, GameFoundNotification.Builder> {
+    private static readonly GameFoundNotification defaultInstance = new GameFoundNotification();
+    private GameFoundNotification() { }
+    public static GameFoundNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_master.GameMasterService.internal__static_pritelor_protocol_game_master_GameFoundNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<GameFoundNotification, Builder> {
+    }
+  }
 }
 
 #endregion Designer generated code

@@ -120,4 +120,132 @@ namespace pritelor.protocol.game_utilities {
     #endregion
     
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ClientRequest : pb::GeneratedMessage<ClientRequest, ClientRequest.Builder> {
+    private static readonly ClientRequest defaultInstance = new ClientRequest();
+    private ClientRequest() { }
+    public static ClientRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_utilities.GameUtilitiesService.internal__static_pritelor_protocol_game_utilities_ClientRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ClientRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ClientResponse : pb::GeneratedMessage<ClientResponse, ClientResponse.Builder> {
+    private static readonly ClientResponse defaultInstance = new ClientResponse();
+    private ClientResponse() { }
+    public static ClientResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_utilities.GameUtilitiesService.internal__static_pritelor_protocol_game_utilities_ClientResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ClientResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ServerRequest : pb::GeneratedMessage<ServerRequest, ServerRequest.Builder> {
+    private static readonly ServerRequest defaultInstance = new ServerRequest();
+    private ServerRequest() { }
+    public static ServerRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_utilities.GameUtilitiesService.internal__static_pritelor_protocol_game_utilities_ServerRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ServerRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ServerResponse : pb::GeneratedMessage<ServerResponse, ServerResponse.Builder> {
+    private static readonly ServerResponse defaultInstance = new ServerResponse();
+    private ServerResponse() { }
+    public static ServerResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_utilities.GameUtilitiesService.internal__static_pritelor_protocol_game_utilities_ServerResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ServerResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class PresenceChannelCreatedRequest : pb::GeneratedMessage<PresenceChannelCreatedRequest, PresenceChannelCreatedRequest.Builder> {
+    private static readonly PresenceChannelCreatedRequest defaultInstance = new PresenceChannelCreatedRequest();
+    private PresenceChannelCreatedRequest() { }
+    public static PresenceChannelCreatedRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_utilities.GameUtilitiesService.internal__static_pritelor_protocol_game_utilities_PresenceChannelCreatedRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<PresenceChannelCreatedRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class PlayerVariablesRequest : pb::GeneratedMessage<PlayerVariablesRequest, PlayerVariablesRequest.Builder> {
+    private static readonly PlayerVariablesRequest defaultInstance = new PlayerVariablesRequest();
+    private PlayerVariablesRequest() { }
+    public static PlayerVariablesRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_utilities.GameUtilitiesService.internal__static_pritelor_protocol_game_utilities_PlayerVariablesRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<PlayerVariablesRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class GameVariablesRequest : pb::GeneratedMessage<GameVariablesRequest, GameVariablesRequest.Builder> {
+    private static readonly GameVariablesRequest defaultInstance = new GameVariablesRequest();
+    private GameVariablesRequest() { }
+    public static GameVariablesRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_utilities.GameUtilitiesService.internal__static_pritelor_protocol_game_utilities_GameVariablesRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<GameVariablesRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class VariablesResponse : pb::GeneratedMessage<VariablesResponse, VariablesResponse.Builder> {
+    private static readonly VariablesResponse defaultInstance = new VariablesResponse();
+    private VariablesResponse() { }
+    public static VariablesResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.game_utilities.GameUtilitiesService.internal__static_pritelor_protocol_game_utilities_VariablesResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<VariablesResponse, Builder> {
+    }
+  }
 }

@@ -69,12 +69,12 @@ namespace pritelor.protocol.storage {
     
     public const int FieldFieldNumber = 2;
     private bool hasField;
-    private global::pritelor.protocol.storage.Path field_;
+    private global::pritelor.protocol.Path field_;
     public bool HasField {
       get { return hasField; }
     }
-    public global::pritelor.protocol.storage.Path Field {
-      get { return field_ ?? global::pritelor.protocol.storage.Path.DefaultInstance; }
+    public global::pritelor.protocol.Path Field {
+      get { return field_ ?? global::pritelor.protocol.Path.DefaultInstance; }
     }
     
     public const int SintDataFieldNumber = 3;
@@ -446,7 +446,7 @@ namespace pritelor.protocol.storage {
               break;
             }
             case 18: {
-              global::pritelor.protocol.storage.Path.Builder subBuilder = global::pritelor.protocol.storage.Path.CreateBuilder();
+              global::pritelor.protocol.Path.Builder subBuilder = global::pritelor.protocol.Path.CreateBuilder();
               if (result.hasField) {
                 subBuilder.MergeFrom(Field);
               }
@@ -511,30 +511,30 @@ namespace pritelor.protocol.storage {
       public bool HasField {
         get { return result.hasField; }
       }
-      public global::pritelor.protocol.storage.Path Field {
+      public global::pritelor.protocol.Path Field {
         get { return result.Field; }
         set { SetField(value); }
       }
-      public Builder SetField(global::pritelor.protocol.storage.Path value) {
+      public Builder SetField(global::pritelor.protocol.Path value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasField = true;
         result.field_ = value;
         return this;
       }
-      public Builder SetField(global::pritelor.protocol.storage.Path.Builder builderForValue) {
+      public Builder SetField(global::pritelor.protocol.Path.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasField = true;
         result.field_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeField(global::pritelor.protocol.storage.Path value) {
+      public Builder MergeField(global::pritelor.protocol.Path value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasField &&
-            result.field_ != global::pritelor.protocol.storage.Path.DefaultInstance) {
-          result.field_ = global::pritelor.protocol.storage.Path.CreateBuilder(result.field_).MergeFrom(value).BuildPartial();
+            result.field_ != global::pritelor.protocol.Path.DefaultInstance) {
+          result.field_ = global::pritelor.protocol.Path.CreateBuilder(result.field_).MergeFrom(value).BuildPartial();
         } else {
           result.field_ = value;
         }

@@ -23,7 +23,7 @@ namespace pritelor.protocol.storage.Proto {
     internal static pbd::MessageDescriptor internal__static_pritelor_protocol_storage_Privilege__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.storage.Proto.Privilege, global::pritelor.protocol.storage.Proto.Privilege.Builder> internal__static_pritelor_protocol_storage_Privilege__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_pritelor_protocol_storage_Predicate__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.storage.Proto.Predicate, global::pritelor.protocol.storage.Proto.Predicate.Builder> internal__static_pritelor_protocol_storage_Predicate__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.storage.Predicate, global::pritelor.protocol.storage.Predicate.Builder> internal__static_pritelor_protocol_storage_Predicate__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_pritelor_protocol_storage_Command__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.storage.Proto.Command, global::pritelor.protocol.storage.Proto.Command.Builder> internal__static_pritelor_protocol_storage_Command__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_pritelor_protocol_storage_Operation__Descriptor;
@@ -123,7 +123,7 @@ namespace pritelor.protocol.storage.Proto {
                 new string[] { "Bits", "Program", });
         internal__static_pritelor_protocol_storage_Predicate__Descriptor = Descriptor.MessageTypes[4];
         internal__static_pritelor_protocol_storage_Predicate__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.storage.Proto.Predicate, global::pritelor.protocol.storage.Proto.Predicate.Builder>(internal__static_pritelor_protocol_storage_Predicate__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.storage.Predicate, global::pritelor.protocol.storage.Predicate.Builder>(internal__static_pritelor_protocol_storage_Predicate__Descriptor,
                 new string[] { "Op", "Field", "SintData", "UintData", "FloatData", "DoubleData", "BytesData", });
         internal__static_pritelor_protocol_storage_Command__Descriptor = Descriptor.MessageTypes[5];
         internal__static_pritelor_protocol_storage_Command__FieldAccessorTable = 
@@ -178,6 +178,230 @@ namespace pritelor.protocol.storage.Proto {
           }, assigner);
     }
     #endregion
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class TableId : pb::GeneratedMessage<TableId, TableId.Builder> {
+    private static readonly TableId defaultInstance = new TableId();
+    private TableId() { }
+    public static TableId DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.storage.Proto.StorageService.internal__static_pritelor_protocol_storage_TableId__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<TableId, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ColumnId : pb::GeneratedMessage<ColumnId, ColumnId.Builder> {
+    private static readonly ColumnId defaultInstance = new ColumnId();
+    private ColumnId() { }
+    public static ColumnId DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.storage.Proto.StorageService.internal__static_pritelor_protocol_storage_ColumnId__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ColumnId, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class RowId : pb::GeneratedMessage<RowId, RowId.Builder> {
+    private static readonly RowId defaultInstance = new RowId();
+    private RowId() { }
+    public static RowId DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.storage.Proto.StorageService.internal__static_pritelor_protocol_storage_RowId__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<RowId, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class Privilege : pb::GeneratedMessage<Privilege, Privilege.Builder> {
+    private static readonly Privilege defaultInstance = new Privilege();
+    private Privilege() { }
+    public static Privilege DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.storage.Proto.StorageService.internal__static_pritelor_protocol_storage_Privilege__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<Privilege, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class Command : pb::GeneratedMessage<Command, Command.Builder> {
+    private static readonly Command defaultInstance = new Command();
+    private Command() { }
+    public static Command DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.storage.Proto.StorageService.internal__static_pritelor_protocol_storage_Command__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<Command, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class Operation : pb::GeneratedMessage<Operation, Operation.Builder> {
+    private static readonly Operation defaultInstance = new Operation();
+    private Operation() { }
+    public static Operation DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.storage.Proto.StorageService.internal__static_pritelor_protocol_storage_Operation__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<Operation, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class Cell : pb::GeneratedMessage<Cell, Cell.Builder> {
+    private static readonly Cell defaultInstance = new Cell();
+    private Cell() { }
+    public static Cell DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.storage.Proto.StorageService.internal__static_pritelor_protocol_storage_Cell__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<Cell, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class OperationResult : pb::GeneratedMessage<OperationResult, OperationResult.Builder> {
+    private static readonly OperationResult defaultInstance = new OperationResult();
+    private OperationResult() { }
+    public static OperationResult DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.storage.Proto.StorageService.internal__static_pritelor_protocol_storage_OperationResult__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<OperationResult, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class OpenTableRequest : pb::GeneratedMessage<OpenTableRequest, OpenTableRequest.Builder> {
+    private static readonly OpenTableRequest defaultInstance = new OpenTableRequest();
+    private OpenTableRequest() { }
+    public static OpenTableRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.storage.Proto.StorageService.internal__static_pritelor_protocol_storage_OpenTableRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<OpenTableRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class OpenTableResponse : pb::GeneratedMessage<OpenTableResponse, OpenTableResponse.Builder> {
+    private static readonly OpenTableResponse defaultInstance = new OpenTableResponse();
+    private OpenTableResponse() { }
+    public static OpenTableResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.storage.Proto.StorageService.internal__static_pritelor_protocol_storage_OpenTableResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<OpenTableResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class OpenColumnRequest : pb::GeneratedMessage<OpenColumnRequest, OpenColumnRequest.Builder> {
+    private static readonly OpenColumnRequest defaultInstance = new OpenColumnRequest();
+    private OpenColumnRequest() { }
+    public static OpenColumnRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.storage.Proto.StorageService.internal__static_pritelor_protocol_storage_OpenColumnRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<OpenColumnRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class OpenColumnResponse : pb::GeneratedMessage<OpenColumnResponse, OpenColumnResponse.Builder> {
+    private static readonly OpenColumnResponse defaultInstance = new OpenColumnResponse();
+    private OpenColumnResponse() { }
+    public static OpenColumnResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.storage.Proto.StorageService.internal__static_pritelor_protocol_storage_OpenColumnResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<OpenColumnResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ExecuteRequest : pb::GeneratedMessage<ExecuteRequest, ExecuteRequest.Builder> {
+    private static readonly ExecuteRequest defaultInstance = new ExecuteRequest();
+    private ExecuteRequest() { }
+    public static ExecuteRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.storage.Proto.StorageService.internal__static_pritelor_protocol_storage_ExecuteRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ExecuteRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ExecuteResponse : pb::GeneratedMessage<ExecuteResponse, ExecuteResponse.Builder> {
+    private static readonly ExecuteResponse defaultInstance = new ExecuteResponse();
+    private ExecuteResponse() { }
+    public static ExecuteResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.storage.Proto.StorageService.internal__static_pritelor_protocol_storage_ExecuteResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ExecuteResponse, Builder> {
+    }
   }
 }
 
