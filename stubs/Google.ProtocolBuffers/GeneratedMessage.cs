@@ -22,6 +22,8 @@ namespace Google.ProtocolBuffers {
 
   public interface IBuilder {
     void WeakMergeFrom(ICodedInputStream input, ExtensionRegistry extensionRegistry);
+    IBuilder WeakMergeFrom(ByteString data);
+    IMessage WeakBuild();
     IMessage WeakBuildPartial();
   }
 
@@ -191,6 +193,10 @@ namespace Google.ProtocolBuffers {
       return BuildPartial();
     }
 
+    IMessage IBuilder.WeakBuild() {
+      return Build();
+    }
+
     IMessage IBuilder.WeakBuildPartial() {
       return BuildPartial();
     }
@@ -237,6 +243,10 @@ namespace Google.ProtocolBuffers {
 
     void IBuilder.WeakMergeFrom(ICodedInputStream input, ExtensionRegistry extensionRegistry) {
       MergeFrom(input, extensionRegistry);
+    }
+
+    IBuilder IBuilder.WeakMergeFrom(ByteString data) {
+      return MergeFrom(data);
     }
 
     public TBuilder MergeFrom(ByteString data) {
