@@ -199,6 +199,230 @@ namespace pritelor.protocol.channel {
     }
     #endregion
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class AddMemberRequest : pb::GeneratedMessage<AddMemberRequest, AddMemberRequest.Builder> {
+    private static readonly AddMemberRequest defaultInstance = new AddMemberRequest();
+    private AddMemberRequest() { }
+    public static AddMemberRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelService.internal__static_pritelor_protocol_channel_AddMemberRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<AddMemberRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class RemoveMemberRequest : pb::GeneratedMessage<RemoveMemberRequest, RemoveMemberRequest.Builder> {
+    private static readonly RemoveMemberRequest defaultInstance = new RemoveMemberRequest();
+    private RemoveMemberRequest() { }
+    public static RemoveMemberRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelService.internal__static_pritelor_protocol_channel_RemoveMemberRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<RemoveMemberRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class SendMessageRequest : pb::GeneratedMessage<SendMessageRequest, SendMessageRequest.Builder> {
+    private static readonly SendMessageRequest defaultInstance = new SendMessageRequest();
+    private SendMessageRequest() { }
+    public static SendMessageRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelService.internal__static_pritelor_protocol_channel_SendMessageRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<SendMessageRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class UpdateChannelStateRequest : pb::GeneratedMessage<UpdateChannelStateRequest, UpdateChannelStateRequest.Builder> {
+    private static readonly UpdateChannelStateRequest defaultInstance = new UpdateChannelStateRequest();
+    private UpdateChannelStateRequest() { }
+    public static UpdateChannelStateRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelService.internal__static_pritelor_protocol_channel_UpdateChannelStateRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<UpdateChannelStateRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class UpdateMemberStateRequest : pb::GeneratedMessage<UpdateMemberStateRequest, UpdateMemberStateRequest.Builder> {
+    private static readonly UpdateMemberStateRequest defaultInstance = new UpdateMemberStateRequest();
+    private UpdateMemberStateRequest() { }
+    public static UpdateMemberStateRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelService.internal__static_pritelor_protocol_channel_UpdateMemberStateRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<UpdateMemberStateRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class DissolveRequest : pb::GeneratedMessage<DissolveRequest, DissolveRequest.Builder> {
+    private static readonly DissolveRequest defaultInstance = new DissolveRequest();
+    private DissolveRequest() { }
+    public static DissolveRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelService.internal__static_pritelor_protocol_channel_DissolveRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<DissolveRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class SetRolesRequest : pb::GeneratedMessage<SetRolesRequest, SetRolesRequest.Builder> {
+    private static readonly SetRolesRequest defaultInstance = new SetRolesRequest();
+    private SetRolesRequest() { }
+    public static SetRolesRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelService.internal__static_pritelor_protocol_channel_SetRolesRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<SetRolesRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class AddNotification : pb::GeneratedMessage<AddNotification, AddNotification.Builder> {
+    private static readonly AddNotification defaultInstance = new AddNotification();
+    private AddNotification() { }
+    public static AddNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelService.internal__static_pritelor_protocol_channel_AddNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<AddNotification, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class JoinNotification : pb::GeneratedMessage<JoinNotification, JoinNotification.Builder> {
+    private static readonly JoinNotification defaultInstance = new JoinNotification();
+    private JoinNotification() { }
+    public static JoinNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelService.internal__static_pritelor_protocol_channel_JoinNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<JoinNotification, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class RemoveNotification : pb::GeneratedMessage<RemoveNotification, RemoveNotification.Builder> {
+    private static readonly RemoveNotification defaultInstance = new RemoveNotification();
+    private RemoveNotification() { }
+    public static RemoveNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelService.internal__static_pritelor_protocol_channel_RemoveNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<RemoveNotification, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class LeaveNotification : pb::GeneratedMessage<LeaveNotification, LeaveNotification.Builder> {
+    private static readonly LeaveNotification defaultInstance = new LeaveNotification();
+    private LeaveNotification() { }
+    public static LeaveNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelService.internal__static_pritelor_protocol_channel_LeaveNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<LeaveNotification, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class SendMessageNotification : pb::GeneratedMessage<SendMessageNotification, SendMessageNotification.Builder> {
+    private static readonly SendMessageNotification defaultInstance = new SendMessageNotification();
+    private SendMessageNotification() { }
+    public static SendMessageNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelService.internal__static_pritelor_protocol_channel_SendMessageNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<SendMessageNotification, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class UpdateChannelStateNotification : pb::GeneratedMessage<UpdateChannelStateNotification, UpdateChannelStateNotification.Builder> {
+    private static readonly UpdateChannelStateNotification defaultInstance = new UpdateChannelStateNotification();
+    private UpdateChannelStateNotification() { }
+    public static UpdateChannelStateNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelService.internal__static_pritelor_protocol_channel_UpdateChannelStateNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<UpdateChannelStateNotification, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class UpdateMemberStateNotification : pb::GeneratedMessage<UpdateMemberStateNotification, UpdateMemberStateNotification.Builder> {
+    private static readonly UpdateMemberStateNotification defaultInstance = new UpdateMemberStateNotification();
+    private UpdateMemberStateNotification() { }
+    public static UpdateMemberStateNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelService.internal__static_pritelor_protocol_channel_UpdateMemberStateNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<UpdateMemberStateNotification, Builder> {
+    }
+  }
 }
 
 #endregion Designer generated code

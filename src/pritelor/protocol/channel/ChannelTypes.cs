@@ -119,6 +119,102 @@ namespace pritelor.protocol.channel {
     #endregion
   }
   #endregion
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class Message : pb::ExtendableMessage<Message, Message.Builder> {
+    private static readonly Message defaultInstance = new Message();
+    private Message() { }
+    public static Message DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_Message__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::ExtendableBuilder<Message, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ChannelDescription : pb::ExtendableMessage<ChannelDescription, ChannelDescription.Builder> {
+    private static readonly ChannelDescription defaultInstance = new ChannelDescription();
+    private ChannelDescription() { }
+    public static ChannelDescription DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_ChannelDescription__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::ExtendableBuilder<ChannelDescription, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ChannelInfo : pb::ExtendableMessage<ChannelInfo, ChannelInfo.Builder> {
+    private static readonly ChannelInfo defaultInstance = new ChannelInfo();
+    private ChannelInfo() { }
+    public static ChannelInfo DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_ChannelInfo__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::ExtendableBuilder<ChannelInfo, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ChannelState : pb::ExtendableMessage<ChannelState, ChannelState.Builder> {
+    private static readonly ChannelState defaultInstance = new ChannelState();
+    private ChannelState() { }
+    public static ChannelState DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_ChannelState__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::ExtendableBuilder<ChannelState, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class MemberState : pb::ExtendableMessage<MemberState, MemberState.Builder> {
+    private static readonly MemberState defaultInstance = new MemberState();
+    private MemberState() { }
+    public static MemberState DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_MemberState__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::ExtendableBuilder<MemberState, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class Member : pb::GeneratedMessage<Member, Member.Builder> {
+    private static readonly Member defaultInstance = new Member();
+    private Member() { }
+    public static Member DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_Member__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<Member, Builder> {
+    }
+  }
 }
 
 #endregion Designer generated code
