@@ -1,11 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Descriptors;
 using pritelor.protocol;
 using pritelor.protocol.channel;
+using pritelor.protocol.user_manager;
 using Xunit;
+using Presence = pritelor.protocol.presence;
 
 public class ChannelUserManagerTests {
   // A caller's channel that hands the request straight to a service, after checking that the Stub
@@ -56,6 +60,18 @@ public class ChannelUserManagerTests {
     public override void NotifySendMessage(IRpcController c, SendMessageNotification r, Action<NO_RESPONSE> d) { Reply(r, d); }
     public override void NotifyUpdateChannelState(IRpcController c, UpdateChannelStateNotification r, Action<NO_RESPONSE> d) { Reply(r, d); }
     public override void NotifyUpdateMemberState(IRpcController c, UpdateMemberStateNotification r, Action<NO_RESPONSE> d) { Reply(r, d); }
+  }
+
+  private sealed class UserManagerNotifyImpl : UserManagerNotify {
+    public readonly List<string> Handled = new List<string>();
+    private void Reply(IMessage request, Action<NO_RESPONSE> done, [CallerMemberName] string name = null) {
+      Handled.Add(name);
+      done(new NO_RESPONSE.Builder().MergeFrom(request.ToByteArray()).Build());
+    }
+    public override void NotifyEntityBlocked(IRpcController c, EntityBlockedNotification r, Action<NO_RESPONSE> d) { Reply(r, d); }
+    public override void NotifyEntityUnblocked(IRpcController c, EntityUnblockedNotification r, Action<NO_RESPONSE> d) { Reply(r, d); }
+    public override void NotifyRecentPlayersAdded(IRpcController c, RecentPlayersAddedNotification r, Action<NO_RESPONSE> d) { Reply(r, d); }
+    public override void NotifyRecentPlayersRemoved(IRpcController c, RecentPlayersRemovedNotification r, Action<NO_RESPONSE> d) { Reply(r, d); }
   }
 
   // Field 1 = n, so each call's request and reply can be told apart.
@@ -124,5 +140,66 @@ public class ChannelUserManagerTests {
     Assert.Throws<ArgumentException>(() => impl.GetRequestPrototype(other));
     Assert.Throws<ArgumentException>(() => impl.GetResponsePrototype(other));
     Assert.Empty(impl.Handled);
+  }
+
+  [Fact]
+  public void UserManagerNotifyCallsReachTheirHandlersAndRepliesTheirCallers() {
+    var impl = new UserManagerNotifyImpl();
+    var loop = new LoopChannel(impl);
+    UserManagerNotify stub = UserManagerNotify.CreateStub(loop);
+    var replies = new List<byte[]>();
+    Action<NO_RESPONSE> done = reply => replies.Add(reply.ToByteArray());
+
+    stub.NotifyEntityBlocked(null, new EntityBlockedNotification.Builder().MergeFrom(Data(0)).Build(), done);
+    stub.NotifyEntityUnblocked(null, new EntityUnblockedNotification.Builder().MergeFrom(Data(1)).Build(), done);
+    stub.NotifyRecentPlayersAdded(null, new RecentPlayersAddedNotification.Builder().MergeFrom(Data(2)).Build(), done);
+    stub.NotifyRecentPlayersRemoved(null, new RecentPlayersRemovedNotification.Builder().MergeFrom(Data(3)).Build(), done);
+
+    AssertCalls(UserManagerNotify.Descriptor, loop.Methods, impl.Handled, replies);
+  }
+
+  [Fact]
+  public void PresenceExtensionIsReadOnlyThroughItsRegistry() {
+    byte[] presence = { 3 << 3, 1 };
+    // Field 101 (the extension), length-delimited, holding presence; then field 1 = 5.
+    byte[] data = { 0xAA, 0x06, 2, presence[0], presence[1], 1 << 3, 5 };
+    ExtensionRegistry registry = ExtensionRegistry.CreateInstance();
+    Presence.PresenceTypes.RegisterAllExtensions(registry);
+
+    ChannelState registered = new ChannelState.Builder().MergeFrom(data, registry).Build();
+    ChannelState unregistered = new ChannelState.Builder().MergeFrom(data).Build();
+
+    Assert.True(registered.HasExtension(Presence.ChannelState.Presence));
+    Assert.Equal(presence, registered.GetExtension(Presence.ChannelState.Presence).ToByteArray());
+    Assert.Equal(data, registered.ToByteArray());
+    Assert.False(unregistered.HasExtension(Presence.ChannelState.Presence));
+    Assert.Equal(data, unregistered.ToByteArray());
+  }
+
+  [Fact]
+  public void FileClassesBuildAndEveryMessageHasItsOwnDescriptor() {
+    FileDescriptor[] files = {
+      pritelor.protocol.Proto.ContentHandle.Descriptor, pritelor.protocol.invitation.InvitationTypes.Descriptor,
+      pritelor.protocol.attribute.Proto.Attribute.Descriptor, ChannelTypes.Descriptor, ChannelService.Descriptor,
+      Presence.PresenceTypes.Descriptor, UserManagerTypes.Descriptor, pritelor.protocol.user_manager.Proto.UserManagerService.Descriptor,
+      pritelor.protocol.notification.Proto.NotificationService.Descriptor, pritelor.protocol.authentication.AuthenticationService.Descriptor,
+      pritelor.protocol.config.RpcConfig.Descriptor, pritelor.protocol.server_pool.Proto.ServerPoolService.Descriptor,
+    };
+    Assert.Equal(new[] {
+      "bnet/content_handle.proto", "bnet/invitation_types.proto", "bnet/attribute.proto", "bnet/channel_types.proto",
+      "bnet/channel_service.proto", "bnet/presence_types.proto", "bnet/user_manager_types.proto", "bnet/user_manager_service.proto",
+      "bnet/notification_service.proto", "bnet/authentication_service.proto", "bnet/rpc_config.proto", "bnet/server_pool_service.proto",
+    }, files.Select(f => f.Name));
+
+    // A message class reads the descriptor of the message its name says, in one of these files.
+    int checkedTypes = 0;
+    foreach (Type type in typeof(ChannelTypes).Assembly.GetTypes()) {
+      if (!typeof(IMessage).IsAssignableFrom(type)) continue;
+      var descriptor = (MessageDescriptor) type.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+      if (!files.Contains(descriptor.File)) continue;
+      Assert.Equal("bnet." + type.FullName.Substring("pritelor.".Length).Replace(".Proto.", "."), descriptor.FullName);
+      checkedTypes++;
+    }
+    Assert.Equal(2 + 3 + 20 + 5 + 2 + 15 + 5 + 5 + 2 + 5, checkedTypes);
   }
 }

@@ -87,6 +87,87 @@ namespace pritelor {
         }
         #endregion
       }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+      public sealed class RichPresence : pb::GeneratedMessage<RichPresence, RichPresence.Builder> {
+        private static readonly RichPresence defaultInstance = new RichPresence();
+        private RichPresence() { }
+        public static RichPresence DefaultInstance {
+          get { return defaultInstance; }
+        }
+        public static pbd::MessageDescriptor Descriptor {
+          get { return global::pritelor.protocol.presence.PresenceTypes.internal__static_pritelor_protocol_presence_RichPresence__Descriptor; }
+        }
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+        public sealed class Builder : pb::GeneratedBuilder<RichPresence, Builder> {
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+      public sealed class FieldKey : pb::GeneratedMessage<FieldKey, FieldKey.Builder> {
+        private static readonly FieldKey defaultInstance = new FieldKey();
+        private FieldKey() { }
+        public static FieldKey DefaultInstance {
+          get { return defaultInstance; }
+        }
+        public static pbd::MessageDescriptor Descriptor {
+          get { return global::pritelor.protocol.presence.PresenceTypes.internal__static_pritelor_protocol_presence_FieldKey__Descriptor; }
+        }
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+        public sealed class Builder : pb::GeneratedBuilder<FieldKey, Builder> {
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+      public sealed class Field : pb::GeneratedMessage<Field, Field.Builder> {
+        private static readonly Field defaultInstance = new Field();
+        private Field() { }
+        public static Field DefaultInstance {
+          get { return defaultInstance; }
+        }
+        public static pbd::MessageDescriptor Descriptor {
+          get { return global::pritelor.protocol.presence.PresenceTypes.internal__static_pritelor_protocol_presence_Field__Descriptor; }
+        }
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+        public sealed class Builder : pb::GeneratedBuilder<Field, Builder> {
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+      public sealed class FieldOperation : pb::GeneratedMessage<FieldOperation, FieldOperation.Builder> {
+        private static readonly FieldOperation defaultInstance = new FieldOperation();
+        private FieldOperation() { }
+        public static FieldOperation DefaultInstance {
+          get { return defaultInstance; }
+        }
+        public static pbd::MessageDescriptor Descriptor {
+          get { return global::pritelor.protocol.presence.PresenceTypes.internal__static_pritelor_protocol_presence_FieldOperation__Descriptor; }
+        }
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+        public sealed class Builder : pb::GeneratedBuilder<FieldOperation, Builder> {
+        }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+      public sealed class ChannelState : pb::GeneratedMessage<ChannelState, ChannelState.Builder> {
+        private static readonly ChannelState defaultInstance = new ChannelState();
+        private ChannelState() { }
+        public static ChannelState DefaultInstance {
+          get { return defaultInstance; }
+        }
+        public static pbd::MessageDescriptor Descriptor {
+          get { return global::pritelor.protocol.presence.PresenceTypes.internal__static_pritelor_protocol_presence_ChannelState__Descriptor; }
+        }
+        public static pb::GeneratedExtensionBase<ChannelState> Presence;
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+        public sealed class Builder : pb::GeneratedBuilder<ChannelState, Builder> {
+        }
+      }
     }
   }
 }

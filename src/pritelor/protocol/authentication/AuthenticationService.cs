@@ -129,6 +129,86 @@ namespace pritelor.protocol.authentication {
     }
     #endregion
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ModuleLoadRequest : pb::GeneratedMessage<ModuleLoadRequest, ModuleLoadRequest.Builder> {
+    private static readonly ModuleLoadRequest defaultInstance = new ModuleLoadRequest();
+    private ModuleLoadRequest() { }
+    public static ModuleLoadRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.authentication.AuthenticationService.internal__static_pritelor_protocol_authentication_ModuleLoadRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ModuleLoadRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ModuleLoadResponse : pb::GeneratedMessage<ModuleLoadResponse, ModuleLoadResponse.Builder> {
+    private static readonly ModuleLoadResponse defaultInstance = new ModuleLoadResponse();
+    private ModuleLoadResponse() { }
+    public static ModuleLoadResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.authentication.AuthenticationService.internal__static_pritelor_protocol_authentication_ModuleLoadResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ModuleLoadResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ModuleMessageRequest : pb::GeneratedMessage<ModuleMessageRequest, ModuleMessageRequest.Builder> {
+    private static readonly ModuleMessageRequest defaultInstance = new ModuleMessageRequest();
+    private ModuleMessageRequest() { }
+    public static ModuleMessageRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.authentication.AuthenticationService.internal__static_pritelor_protocol_authentication_ModuleMessageRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ModuleMessageRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class LogonRequest : pb::GeneratedMessage<LogonRequest, LogonRequest.Builder> {
+    private static readonly LogonRequest defaultInstance = new LogonRequest();
+    private LogonRequest() { }
+    public static LogonRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.authentication.AuthenticationService.internal__static_pritelor_protocol_authentication_LogonRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<LogonRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class LogonResponse : pb::GeneratedMessage<LogonResponse, LogonResponse.Builder> {
+    private static readonly LogonResponse defaultInstance = new LogonResponse();
+    private LogonResponse() { }
+    public static LogonResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.authentication.AuthenticationService.internal__static_pritelor_protocol_authentication_LogonResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<LogonResponse, Builder> {
+    }
+  }
 }
 
 #endregion Designer generated code

@@ -60,6 +60,38 @@ namespace pritelor.protocol.config {
     }
     #endregion
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class RPCMethodConfig : pb::GeneratedMessage<RPCMethodConfig, RPCMethodConfig.Builder> {
+    private static readonly RPCMethodConfig defaultInstance = new RPCMethodConfig();
+    private RPCMethodConfig() { }
+    public static RPCMethodConfig DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.config.RpcConfig.internal__static_pritelor_protocol_config_RPCMethodConfig__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<RPCMethodConfig, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class RPCMeterConfig : pb::GeneratedMessage<RPCMeterConfig, RPCMeterConfig.Builder> {
+    private static readonly RPCMeterConfig defaultInstance = new RPCMeterConfig();
+    private RPCMeterConfig() { }
+    public static RPCMeterConfig DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.config.RpcConfig.internal__static_pritelor_protocol_config_RPCMeterConfig__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<RPCMeterConfig, Builder> {
+    }
+  }
 }
 
 #endregion Designer generated code

@@ -66,6 +66,38 @@ namespace pritelor.protocol.user_manager {
     #endregion
   }
   #endregion
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class RecentPlayer : pb::GeneratedMessage<RecentPlayer, RecentPlayer.Builder> {
+    private static readonly RecentPlayer defaultInstance = new RecentPlayer();
+    private RecentPlayer() { }
+    public static RecentPlayer DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.UserManagerTypes.internal__static_pritelor_protocol_user_manager_RecentPlayer__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<RecentPlayer, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class BlockedEntity : pb::GeneratedMessage<BlockedEntity, BlockedEntity.Builder> {
+    private static readonly BlockedEntity defaultInstance = new BlockedEntity();
+    private BlockedEntity() { }
+    public static BlockedEntity DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.UserManagerTypes.internal__static_pritelor_protocol_user_manager_BlockedEntity__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<BlockedEntity, Builder> {
+    }
+  }
 }
 #pragma warning restore 1591, 0612
 #endregion

@@ -107,6 +107,86 @@ namespace pritelor.protocol.notification.Proto {
   }
   #endregion
   
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class Notification : pb::GeneratedMessage<Notification, Notification.Builder> {
+    private static readonly Notification defaultInstance = new Notification();
+    private Notification() { }
+    public static Notification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.notification.Proto.NotificationService.internal__static_pritelor_protocol_notification_Notification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<Notification, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class FindClientRequest : pb::GeneratedMessage<FindClientRequest, FindClientRequest.Builder> {
+    private static readonly FindClientRequest defaultInstance = new FindClientRequest();
+    private FindClientRequest() { }
+    public static FindClientRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.notification.Proto.NotificationService.internal__static_pritelor_protocol_notification_FindClientRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<FindClientRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class FindClientResponse : pb::GeneratedMessage<FindClientResponse, FindClientResponse.Builder> {
+    private static readonly FindClientResponse defaultInstance = new FindClientResponse();
+    private FindClientResponse() { }
+    public static FindClientResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.notification.Proto.NotificationService.internal__static_pritelor_protocol_notification_FindClientResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<FindClientResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class RegisterClientRequest : pb::GeneratedMessage<RegisterClientRequest, RegisterClientRequest.Builder> {
+    private static readonly RegisterClientRequest defaultInstance = new RegisterClientRequest();
+    private RegisterClientRequest() { }
+    public static RegisterClientRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.notification.Proto.NotificationService.internal__static_pritelor_protocol_notification_RegisterClientRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<RegisterClientRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class UnregisterClientRequest : pb::GeneratedMessage<UnregisterClientRequest, UnregisterClientRequest.Builder> {
+    private static readonly UnregisterClientRequest defaultInstance = new UnregisterClientRequest();
+    private UnregisterClientRequest() { }
+    public static UnregisterClientRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.notification.Proto.NotificationService.internal__static_pritelor_protocol_notification_UnregisterClientRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<UnregisterClientRequest, Builder> {
+    }
+  }
 }
 
 #endregion Designer generated code

@@ -37,13 +37,13 @@ namespace pritelor.protocol.user_manager.Proto {
     internal static pbd::MessageDescriptor internal__static_pritelor_protocol_user_manager_ClearBlockListResponse__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.Proto.ClearBlockListResponse, global::pritelor.protocol.user_manager.Proto.ClearBlockListResponse.Builder> internal__static_pritelor_protocol_user_manager_ClearBlockListResponse__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_pritelor_protocol_user_manager_EntityBlockedNotification__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.Proto.EntityBlockedNotification, global::pritelor.protocol.user_manager.Proto.EntityBlockedNotification.Builder> internal__static_pritelor_protocol_user_manager_EntityBlockedNotification__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.EntityBlockedNotification, global::pritelor.protocol.user_manager.EntityBlockedNotification.Builder> internal__static_pritelor_protocol_user_manager_EntityBlockedNotification__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_pritelor_protocol_user_manager_EntityUnblockedNotification__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.Proto.EntityUnblockedNotification, global::pritelor.protocol.user_manager.Proto.EntityUnblockedNotification.Builder> internal__static_pritelor_protocol_user_manager_EntityUnblockedNotification__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.EntityUnblockedNotification, global::pritelor.protocol.user_manager.EntityUnblockedNotification.Builder> internal__static_pritelor_protocol_user_manager_EntityUnblockedNotification__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_pritelor_protocol_user_manager_RecentPlayersAddedNotification__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.Proto.RecentPlayersAddedNotification, global::pritelor.protocol.user_manager.Proto.RecentPlayersAddedNotification.Builder> internal__static_pritelor_protocol_user_manager_RecentPlayersAddedNotification__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.RecentPlayersAddedNotification, global::pritelor.protocol.user_manager.RecentPlayersAddedNotification.Builder> internal__static_pritelor_protocol_user_manager_RecentPlayersAddedNotification__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_pritelor_protocol_user_manager_RecentPlayersRemovedNotification__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.Proto.RecentPlayersRemovedNotification, global::pritelor.protocol.user_manager.Proto.RecentPlayersRemovedNotification.Builder> internal__static_pritelor_protocol_user_manager_RecentPlayersRemovedNotification__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.RecentPlayersRemovedNotification, global::pritelor.protocol.user_manager.RecentPlayersRemovedNotification.Builder> internal__static_pritelor_protocol_user_manager_RecentPlayersRemovedNotification__FieldAccessorTable;
     #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
@@ -166,19 +166,19 @@ namespace pritelor.protocol.user_manager.Proto {
                 new string[] { "UnblockedEntity", });
         internal__static_pritelor_protocol_user_manager_EntityBlockedNotification__Descriptor = Descriptor.MessageTypes[11];
         internal__static_pritelor_protocol_user_manager_EntityBlockedNotification__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.Proto.EntityBlockedNotification, global::pritelor.protocol.user_manager.Proto.EntityBlockedNotification.Builder>(internal__static_pritelor_protocol_user_manager_EntityBlockedNotification__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.EntityBlockedNotification, global::pritelor.protocol.user_manager.EntityBlockedNotification.Builder>(internal__static_pritelor_protocol_user_manager_EntityBlockedNotification__Descriptor,
                 new string[] { "BlockedEntities", });
         internal__static_pritelor_protocol_user_manager_EntityUnblockedNotification__Descriptor = Descriptor.MessageTypes[12];
         internal__static_pritelor_protocol_user_manager_EntityUnblockedNotification__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.Proto.EntityUnblockedNotification, global::pritelor.protocol.user_manager.Proto.EntityUnblockedNotification.Builder>(internal__static_pritelor_protocol_user_manager_EntityUnblockedNotification__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.EntityUnblockedNotification, global::pritelor.protocol.user_manager.EntityUnblockedNotification.Builder>(internal__static_pritelor_protocol_user_manager_EntityUnblockedNotification__Descriptor,
                 new string[] { "UnblockedEntities", });
         internal__static_pritelor_protocol_user_manager_RecentPlayersAddedNotification__Descriptor = Descriptor.MessageTypes[13];
         internal__static_pritelor_protocol_user_manager_RecentPlayersAddedNotification__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.Proto.RecentPlayersAddedNotification, global::pritelor.protocol.user_manager.Proto.RecentPlayersAddedNotification.Builder>(internal__static_pritelor_protocol_user_manager_RecentPlayersAddedNotification__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.RecentPlayersAddedNotification, global::pritelor.protocol.user_manager.RecentPlayersAddedNotification.Builder>(internal__static_pritelor_protocol_user_manager_RecentPlayersAddedNotification__Descriptor,
                 new string[] { "AddedPlayers", });
         internal__static_pritelor_protocol_user_manager_RecentPlayersRemovedNotification__Descriptor = Descriptor.MessageTypes[14];
         internal__static_pritelor_protocol_user_manager_RecentPlayersRemovedNotification__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.Proto.RecentPlayersRemovedNotification, global::pritelor.protocol.user_manager.Proto.RecentPlayersRemovedNotification.Builder>(internal__static_pritelor_protocol_user_manager_RecentPlayersRemovedNotification__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::pritelor.protocol.user_manager.RecentPlayersRemovedNotification, global::pritelor.protocol.user_manager.RecentPlayersRemovedNotification.Builder>(internal__static_pritelor_protocol_user_manager_RecentPlayersRemovedNotification__Descriptor,
                 new string[] { "RemovedPlayers", });
         pb::ExtensionRegistry registry = pb::ExtensionRegistry.CreateInstance();
         RegisterAllExtensions(registry);
@@ -197,6 +197,249 @@ namespace pritelor.protocol.user_manager.Proto {
     #endregion
     
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class RecentPlayer : pb::GeneratedMessage<RecentPlayer, RecentPlayer.Builder> {
+    private static readonly RecentPlayer defaultInstance = new RecentPlayer();
+    private RecentPlayer() { }
+    public static RecentPlayer DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_RecentPlayer__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<RecentPlayer, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class SubscribeToUserManagerRequest : pb::GeneratedMessage<SubscribeToUserManagerRequest, SubscribeToUserManagerRequest.Builder> {
+    private static readonly SubscribeToUserManagerRequest defaultInstance = new SubscribeToUserManagerRequest();
+    private SubscribeToUserManagerRequest() { }
+    public static SubscribeToUserManagerRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_SubscribeToUserManagerRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<SubscribeToUserManagerRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class SubscribeToUserManagerResponse : pb::GeneratedMessage<SubscribeToUserManagerResponse, SubscribeToUserManagerResponse.Builder> {
+    private static readonly SubscribeToUserManagerResponse defaultInstance = new SubscribeToUserManagerResponse();
+    private SubscribeToUserManagerResponse() { }
+    public static SubscribeToUserManagerResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_SubscribeToUserManagerResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<SubscribeToUserManagerResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class AddRecentPlayersRequest : pb::GeneratedMessage<AddRecentPlayersRequest, AddRecentPlayersRequest.Builder> {
+    private static readonly AddRecentPlayersRequest defaultInstance = new AddRecentPlayersRequest();
+    private AddRecentPlayersRequest() { }
+    public static AddRecentPlayersRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_AddRecentPlayersRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<AddRecentPlayersRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class AddRecentPlayersResponse : pb::GeneratedMessage<AddRecentPlayersResponse, AddRecentPlayersResponse.Builder> {
+    private static readonly AddRecentPlayersResponse defaultInstance = new AddRecentPlayersResponse();
+    private AddRecentPlayersResponse() { }
+    public static AddRecentPlayersResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_AddRecentPlayersResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<AddRecentPlayersResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ClearRecentPlayersResponse : pb::GeneratedMessage<ClearRecentPlayersResponse, ClearRecentPlayersResponse.Builder> {
+    private static readonly ClearRecentPlayersResponse defaultInstance = new ClearRecentPlayersResponse();
+    private ClearRecentPlayersResponse() { }
+    public static ClearRecentPlayersResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_ClearRecentPlayersResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ClearRecentPlayersResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class BlockEntityRequest : pb::GeneratedMessage<BlockEntityRequest, BlockEntityRequest.Builder> {
+    private static readonly BlockEntityRequest defaultInstance = new BlockEntityRequest();
+    private BlockEntityRequest() { }
+    public static BlockEntityRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_BlockEntityRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<BlockEntityRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class BlockEntityResponse : pb::GeneratedMessage<BlockEntityResponse, BlockEntityResponse.Builder> {
+    private static readonly BlockEntityResponse defaultInstance = new BlockEntityResponse();
+    private BlockEntityResponse() { }
+    public static BlockEntityResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_BlockEntityResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<BlockEntityResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class UnblockEntityRequest : pb::GeneratedMessage<UnblockEntityRequest, UnblockEntityRequest.Builder> {
+    private static readonly UnblockEntityRequest defaultInstance = new UnblockEntityRequest();
+    private UnblockEntityRequest() { }
+    public static UnblockEntityRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_UnblockEntityRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<UnblockEntityRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class UnblockEntityResponse : pb::GeneratedMessage<UnblockEntityResponse, UnblockEntityResponse.Builder> {
+    private static readonly UnblockEntityResponse defaultInstance = new UnblockEntityResponse();
+    private UnblockEntityResponse() { }
+    public static UnblockEntityResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_UnblockEntityResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<UnblockEntityResponse, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ClearBlockListResponse : pb::GeneratedMessage<ClearBlockListResponse, ClearBlockListResponse.Builder> {
+    private static readonly ClearBlockListResponse defaultInstance = new ClearBlockListResponse();
+    private ClearBlockListResponse() { }
+    public static ClearBlockListResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_ClearBlockListResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ClearBlockListResponse, Builder> {
+    }
+  }
 }
+
+namespace pritelor.protocol.user_manager {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class EntityBlockedNotification : pb::GeneratedMessage<EntityBlockedNotification, EntityBlockedNotification.Builder> {
+    private static readonly EntityBlockedNotification defaultInstance = new EntityBlockedNotification();
+    private EntityBlockedNotification() { }
+    public static EntityBlockedNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_EntityBlockedNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<EntityBlockedNotification, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class EntityUnblockedNotification : pb::GeneratedMessage<EntityUnblockedNotification, EntityUnblockedNotification.Builder> {
+    private static readonly EntityUnblockedNotification defaultInstance = new EntityUnblockedNotification();
+    private EntityUnblockedNotification() { }
+    public static EntityUnblockedNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_EntityUnblockedNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<EntityUnblockedNotification, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class RecentPlayersAddedNotification : pb::GeneratedMessage<RecentPlayersAddedNotification, RecentPlayersAddedNotification.Builder> {
+    private static readonly RecentPlayersAddedNotification defaultInstance = new RecentPlayersAddedNotification();
+    private RecentPlayersAddedNotification() { }
+    public static RecentPlayersAddedNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_RecentPlayersAddedNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<RecentPlayersAddedNotification, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class RecentPlayersRemovedNotification : pb::GeneratedMessage<RecentPlayersRemovedNotification, RecentPlayersRemovedNotification.Builder> {
+    private static readonly RecentPlayersRemovedNotification defaultInstance = new RecentPlayersRemovedNotification();
+    private RecentPlayersRemovedNotification() { }
+    public static RecentPlayersRemovedNotification DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.user_manager.Proto.UserManagerService.internal__static_pritelor_protocol_user_manager_RecentPlayersRemovedNotification__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<RecentPlayersRemovedNotification, Builder> {
+    }
+  }
+}
+
 
 #endregion Designer generated code
