@@ -40,33 +40,33 @@ namespace pritelor.protocol.exchange {
 
     public abstract void QueryOrderBooksSummary(pb::IRpcController controller, global::pritelor.protocol.exchange.QueryOrderBooksSummaryRequest request, global::System.Action<global::pritelor.protocol.exchange.QueryOrderBooksSummaryResponse> done);
 
-    public abstract void ReportAuthorize(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportAuthorizeRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void ReportAuthorize(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportAuthorizeRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void ReportSettle(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportSettleRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void ReportSettle(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportSettleRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void ReportCancel(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportCancelRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void ReportCancel(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportCancelRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void SubscribeOrderBookStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.SubscribeOrderBookStatusChangeRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void SubscribeOrderBookStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.SubscribeOrderBookStatusChangeRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void UnsubscribeOrderBookStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.UnsubscribeOrderBookStatusChangeRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void UnsubscribeOrderBookStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.UnsubscribeOrderBookStatusChangeRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void SubscribeOrderStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.SubscribeOrderStatusChangeRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void SubscribeOrderStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.SubscribeOrderStatusChangeRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void UnsubscribeOrderStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.UnsubscribeOrderStatusChangeRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void UnsubscribeOrderStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.UnsubscribeOrderStatusChangeRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
     public abstract void GetPaymentMethods(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.GetPaymentMethodsRequest request, global::System.Action<global::pritelor.protocol.exchange_object_provider.GetPaymentMethodsResponse> done);
 
-    public abstract void ClaimBidItem(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void ClaimBidItem(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void ClaimBidMoney(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void ClaimBidMoney(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void ClaimOfferItem(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void ClaimOfferItem(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void ClaimOfferMoney(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void ClaimOfferMoney(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void CancelBid(pb::IRpcController controller, global::pritelor.protocol.exchange.CancelRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void CancelBid(pb::IRpcController controller, global::pritelor.protocol.exchange.CancelRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void CancelOffer(pb::IRpcController controller, global::pritelor.protocol.exchange.CancelRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void CancelOffer(pb::IRpcController controller, global::pritelor.protocol.exchange.CancelRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
     public abstract void GetConfiguration(pb::IRpcController controller, global::pritelor.protocol.exchange.GetConfigurationRequest request, global::System.Action<global::pritelor.protocol.exchange.GetConfigurationResponse> done);
 
@@ -76,11 +76,11 @@ namespace pritelor.protocol.exchange {
 
     public abstract void QueryOrdersByAccountForItem(pb::IRpcController controller, global::pritelor.protocol.exchange.QueryOrdersByAccountForItemRequest request, global::System.Action<global::pritelor.protocol.exchange.QueryOrdersByAccountForItemResponse> done);
 
-    public abstract void ReportAuthorizeRiskVerdict(pb::IRpcController controller, global::pritelor.protocol.exchange_risk.ReportAuthorizeRiskVerdictRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void ReportAuthorizeRiskVerdict(pb::IRpcController controller, global::pritelor.protocol.exchange_risk.ReportAuthorizeRiskVerdictRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void ReportSettleRiskVerdict(pb::IRpcController controller, global::pritelor.protocol.exchange_risk.ReportSettleRiskVerdictRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void ReportSettleRiskVerdict(pb::IRpcController controller, global::pritelor.protocol.exchange_risk.ReportSettleRiskVerdictRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void DelaySettleRiskVerdict(pb::IRpcController controller, global::pritelor.protocol.exchange_risk.DelaySettleRiskVerdictRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void DelaySettleRiskVerdict(pb::IRpcController controller, global::pritelor.protocol.exchange_risk.DelaySettleRiskVerdictRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
     public abstract void GetFeeDetails(pb::IRpcController controller, global::pritelor.protocol.exchange.GetFeeDetailsRequest request, global::System.Action<global::pritelor.protocol.exchange.GetFeeDetailsResponse> done);
 
@@ -90,13 +90,13 @@ namespace pritelor.protocol.exchange {
 
     public abstract void GetOfferDetails(pb::IRpcController controller, global::pritelor.protocol.exchange.GetOfferDetailsRequest request, global::System.Action<global::pritelor.protocol.exchange.GetOfferDetailsResponse> done);
 
-    public abstract void GetSystemTime(pb::IRpcController controller, global::pritelor.protocol.exchange.NoData request, global::System.Action<global::pritelor.protocol.exchange.GetSystemTimeResponse> done);
+    public abstract void GetSystemTime(pb::IRpcController controller, global::pritelor.protocol.NoData request, global::System.Action<global::pritelor.protocol.exchange.GetSystemTimeResponse> done);
 
-    public abstract void CreateCSTrade(pb::IRpcController controller, global::pritelor.protocol.exchange.CreateCSTradeRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void CreateCSTrade(pb::IRpcController controller, global::pritelor.protocol.exchange.CreateCSTradeRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void RefundBid(pb::IRpcController controller, global::pritelor.protocol.exchange.RefundRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void RefundBid(pb::IRpcController controller, global::pritelor.protocol.exchange.RefundRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
-    public abstract void ReportRefund(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportRefundRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done);
+    public abstract void ReportRefund(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportRefundRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
 
     public void CallMethod(pbd::MethodDescriptor method,
         pb::IRpcController controller, pb::IMessage request,
@@ -148,31 +148,31 @@ namespace pritelor.protocol.exchange {
           break;
         case 10:
           ReportAuthorize(controller, (global::pritelor.protocol.exchange_object_provider.ReportAuthorizeRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 11:
           ReportSettle(controller, (global::pritelor.protocol.exchange_object_provider.ReportSettleRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 12:
           ReportCancel(controller, (global::pritelor.protocol.exchange_object_provider.ReportCancelRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 13:
           SubscribeOrderBookStatusChange(controller, (global::pritelor.protocol.exchange.SubscribeOrderBookStatusChangeRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 14:
           UnsubscribeOrderBookStatusChange(controller, (global::pritelor.protocol.exchange.UnsubscribeOrderBookStatusChangeRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 15:
           SubscribeOrderStatusChange(controller, (global::pritelor.protocol.exchange.SubscribeOrderStatusChangeRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 16:
           UnsubscribeOrderStatusChange(controller, (global::pritelor.protocol.exchange.UnsubscribeOrderStatusChangeRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 17:
           GetPaymentMethods(controller, (global::pritelor.protocol.exchange_object_provider.GetPaymentMethodsRequest) request,
@@ -180,27 +180,27 @@ namespace pritelor.protocol.exchange {
           break;
         case 18:
           ClaimBidItem(controller, (global::pritelor.protocol.exchange.ClaimRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 19:
           ClaimBidMoney(controller, (global::pritelor.protocol.exchange.ClaimRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 20:
           ClaimOfferItem(controller, (global::pritelor.protocol.exchange.ClaimRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 21:
           ClaimOfferMoney(controller, (global::pritelor.protocol.exchange.ClaimRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 22:
           CancelBid(controller, (global::pritelor.protocol.exchange.CancelRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 23:
           CancelOffer(controller, (global::pritelor.protocol.exchange.CancelRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 24:
           GetConfiguration(controller, (global::pritelor.protocol.exchange.GetConfigurationRequest) request,
@@ -220,15 +220,15 @@ namespace pritelor.protocol.exchange {
           break;
         case 28:
           ReportAuthorizeRiskVerdict(controller, (global::pritelor.protocol.exchange_risk.ReportAuthorizeRiskVerdictRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 29:
           ReportSettleRiskVerdict(controller, (global::pritelor.protocol.exchange_risk.ReportSettleRiskVerdictRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 30:
           DelaySettleRiskVerdict(controller, (global::pritelor.protocol.exchange_risk.DelaySettleRiskVerdictRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 31:
           GetFeeDetails(controller, (global::pritelor.protocol.exchange.GetFeeDetailsRequest) request,
@@ -247,20 +247,20 @@ namespace pritelor.protocol.exchange {
             pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.GetOfferDetailsResponse>(done));
           break;
         case 35:
-          GetSystemTime(controller, (global::pritelor.protocol.exchange.NoData) request,
+          GetSystemTime(controller, (global::pritelor.protocol.NoData) request,
             pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.GetSystemTimeResponse>(done));
           break;
         case 36:
           CreateCSTrade(controller, (global::pritelor.protocol.exchange.CreateCSTradeRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 37:
           RefundBid(controller, (global::pritelor.protocol.exchange.RefundRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 38:
           ReportRefund(controller, (global::pritelor.protocol.exchange_object_provider.ReportRefundRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.exchange.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         default:
           throw new global::System.InvalidOperationException("Can't get here.");
@@ -344,7 +344,7 @@ namespace pritelor.protocol.exchange {
         case 34:
           return global::pritelor.protocol.exchange.GetOfferDetailsRequest.DefaultInstance;
         case 35:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 36:
           return global::pritelor.protocol.exchange.CreateCSTradeRequest.DefaultInstance;
         case 37:
@@ -383,33 +383,33 @@ namespace pritelor.protocol.exchange {
         case 9:
           return global::pritelor.protocol.exchange.QueryOrderBooksSummaryResponse.DefaultInstance;
         case 10:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 11:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 12:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 13:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 14:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 15:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 16:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 17:
           return global::pritelor.protocol.exchange_object_provider.GetPaymentMethodsResponse.DefaultInstance;
         case 18:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 19:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 20:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 21:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 22:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 23:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 24:
           return global::pritelor.protocol.exchange.GetConfigurationResponse.DefaultInstance;
         case 25:
@@ -419,11 +419,11 @@ namespace pritelor.protocol.exchange {
         case 27:
           return global::pritelor.protocol.exchange.QueryOrdersByAccountForItemResponse.DefaultInstance;
         case 28:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 29:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 30:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 31:
           return global::pritelor.protocol.exchange.GetFeeDetailsResponse.DefaultInstance;
         case 32:
@@ -435,11 +435,11 @@ namespace pritelor.protocol.exchange {
         case 35:
           return global::pritelor.protocol.exchange.GetSystemTimeResponse.DefaultInstance;
         case 36:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 37:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 38:
-          return global::pritelor.protocol.exchange.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         default:
           throw new global::System.InvalidOperationException("Can't get here.");
       }
@@ -502,60 +502,60 @@ namespace pritelor.protocol.exchange {
         channel.CallMethod(Descriptor.Methods[9], controller, request, global::pritelor.protocol.exchange.QueryOrderBooksSummaryResponse.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.QueryOrderBooksSummaryResponse, global::pritelor.protocol.exchange.QueryOrderBooksSummaryResponse.Builder>(done, global::pritelor.protocol.exchange.QueryOrderBooksSummaryResponse.DefaultInstance));
       }
 
-      public override void ReportAuthorize(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportAuthorizeRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[10], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void ReportAuthorize(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportAuthorizeRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[10], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void ReportSettle(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportSettleRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[11], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void ReportSettle(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportSettleRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[11], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void ReportCancel(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportCancelRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[12], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void ReportCancel(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportCancelRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[12], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void SubscribeOrderBookStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.SubscribeOrderBookStatusChangeRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[13], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void SubscribeOrderBookStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.SubscribeOrderBookStatusChangeRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[13], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void UnsubscribeOrderBookStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.UnsubscribeOrderBookStatusChangeRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[14], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void UnsubscribeOrderBookStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.UnsubscribeOrderBookStatusChangeRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[14], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void SubscribeOrderStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.SubscribeOrderStatusChangeRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[15], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void SubscribeOrderStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.SubscribeOrderStatusChangeRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[15], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void UnsubscribeOrderStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.UnsubscribeOrderStatusChangeRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[16], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void UnsubscribeOrderStatusChange(pb::IRpcController controller, global::pritelor.protocol.exchange.UnsubscribeOrderStatusChangeRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[16], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
       public override void GetPaymentMethods(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.GetPaymentMethodsRequest request, global::System.Action<global::pritelor.protocol.exchange_object_provider.GetPaymentMethodsResponse> done) {
         channel.CallMethod(Descriptor.Methods[17], controller, request, global::pritelor.protocol.exchange_object_provider.GetPaymentMethodsResponse.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange_object_provider.GetPaymentMethodsResponse, global::pritelor.protocol.exchange_object_provider.GetPaymentMethodsResponse.Builder>(done, global::pritelor.protocol.exchange_object_provider.GetPaymentMethodsResponse.DefaultInstance));
       }
 
-      public override void ClaimBidItem(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[18], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void ClaimBidItem(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[18], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void ClaimBidMoney(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[19], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void ClaimBidMoney(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[19], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void ClaimOfferItem(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[20], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void ClaimOfferItem(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[20], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void ClaimOfferMoney(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[21], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void ClaimOfferMoney(pb::IRpcController controller, global::pritelor.protocol.exchange.ClaimRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[21], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void CancelBid(pb::IRpcController controller, global::pritelor.protocol.exchange.CancelRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[22], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void CancelBid(pb::IRpcController controller, global::pritelor.protocol.exchange.CancelRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[22], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void CancelOffer(pb::IRpcController controller, global::pritelor.protocol.exchange.CancelRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[23], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void CancelOffer(pb::IRpcController controller, global::pritelor.protocol.exchange.CancelRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[23], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
       public override void GetConfiguration(pb::IRpcController controller, global::pritelor.protocol.exchange.GetConfigurationRequest request, global::System.Action<global::pritelor.protocol.exchange.GetConfigurationResponse> done) {
@@ -574,16 +574,16 @@ namespace pritelor.protocol.exchange {
         channel.CallMethod(Descriptor.Methods[27], controller, request, global::pritelor.protocol.exchange.QueryOrdersByAccountForItemResponse.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.QueryOrdersByAccountForItemResponse, global::pritelor.protocol.exchange.QueryOrdersByAccountForItemResponse.Builder>(done, global::pritelor.protocol.exchange.QueryOrdersByAccountForItemResponse.DefaultInstance));
       }
 
-      public override void ReportAuthorizeRiskVerdict(pb::IRpcController controller, global::pritelor.protocol.exchange_risk.ReportAuthorizeRiskVerdictRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[28], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void ReportAuthorizeRiskVerdict(pb::IRpcController controller, global::pritelor.protocol.exchange_risk.ReportAuthorizeRiskVerdictRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[28], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void ReportSettleRiskVerdict(pb::IRpcController controller, global::pritelor.protocol.exchange_risk.ReportSettleRiskVerdictRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[29], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void ReportSettleRiskVerdict(pb::IRpcController controller, global::pritelor.protocol.exchange_risk.ReportSettleRiskVerdictRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[29], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void DelaySettleRiskVerdict(pb::IRpcController controller, global::pritelor.protocol.exchange_risk.DelaySettleRiskVerdictRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[30], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void DelaySettleRiskVerdict(pb::IRpcController controller, global::pritelor.protocol.exchange_risk.DelaySettleRiskVerdictRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[30], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
       public override void GetFeeDetails(pb::IRpcController controller, global::pritelor.protocol.exchange.GetFeeDetailsRequest request, global::System.Action<global::pritelor.protocol.exchange.GetFeeDetailsResponse> done) {
@@ -602,20 +602,20 @@ namespace pritelor.protocol.exchange {
         channel.CallMethod(Descriptor.Methods[34], controller, request, global::pritelor.protocol.exchange.GetOfferDetailsResponse.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.GetOfferDetailsResponse, global::pritelor.protocol.exchange.GetOfferDetailsResponse.Builder>(done, global::pritelor.protocol.exchange.GetOfferDetailsResponse.DefaultInstance));
       }
 
-      public override void GetSystemTime(pb::IRpcController controller, global::pritelor.protocol.exchange.NoData request, global::System.Action<global::pritelor.protocol.exchange.GetSystemTimeResponse> done) {
+      public override void GetSystemTime(pb::IRpcController controller, global::pritelor.protocol.NoData request, global::System.Action<global::pritelor.protocol.exchange.GetSystemTimeResponse> done) {
         channel.CallMethod(Descriptor.Methods[35], controller, request, global::pritelor.protocol.exchange.GetSystemTimeResponse.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.GetSystemTimeResponse, global::pritelor.protocol.exchange.GetSystemTimeResponse.Builder>(done, global::pritelor.protocol.exchange.GetSystemTimeResponse.DefaultInstance));
       }
 
-      public override void CreateCSTrade(pb::IRpcController controller, global::pritelor.protocol.exchange.CreateCSTradeRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[36], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void CreateCSTrade(pb::IRpcController controller, global::pritelor.protocol.exchange.CreateCSTradeRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[36], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void RefundBid(pb::IRpcController controller, global::pritelor.protocol.exchange.RefundRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[37], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void RefundBid(pb::IRpcController controller, global::pritelor.protocol.exchange.RefundRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[37], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
 
-      public override void ReportRefund(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportRefundRequest request, global::System.Action<global::pritelor.protocol.exchange.NoData> done) {
-        channel.CallMethod(Descriptor.Methods[38], controller, request, global::pritelor.protocol.exchange.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.exchange.NoData, global::pritelor.protocol.exchange.NoData.Builder>(done, global::pritelor.protocol.exchange.NoData.DefaultInstance));
+      public override void ReportRefund(pb::IRpcController controller, global::pritelor.protocol.exchange_object_provider.ReportRefundRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
+        channel.CallMethod(Descriptor.Methods[38], controller, request, global::pritelor.protocol.NoData.DefaultInstance, pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
       }
     }
   }

@@ -118,5 +118,117 @@ namespace pritelor.protocol.exchange_object_provider {
     }
     #endregion
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ReportAuthorizeRequest : pb::GeneratedMessage<ReportAuthorizeRequest, ReportAuthorizeRequest.Builder> {
+    private static readonly ReportAuthorizeRequest defaultInstance = new ReportAuthorizeRequest();
+    private ReportAuthorizeRequest() { }
+    public static ReportAuthorizeRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProviderTypes.internal__static_pritelor_protocol_exchange_object_provider_ReportAuthorizeRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ReportAuthorizeRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ReportSettleRequest : pb::GeneratedMessage<ReportSettleRequest, ReportSettleRequest.Builder> {
+    private static readonly ReportSettleRequest defaultInstance = new ReportSettleRequest();
+    private ReportSettleRequest() { }
+    public static ReportSettleRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProviderTypes.internal__static_pritelor_protocol_exchange_object_provider_ReportSettleRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ReportSettleRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ReportCancelRequest : pb::GeneratedMessage<ReportCancelRequest, ReportCancelRequest.Builder> {
+    private static readonly ReportCancelRequest defaultInstance = new ReportCancelRequest();
+    private ReportCancelRequest() { }
+    public static ReportCancelRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProviderTypes.internal__static_pritelor_protocol_exchange_object_provider_ReportCancelRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ReportCancelRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ReportRefundRequest : pb::GeneratedMessage<ReportRefundRequest, ReportRefundRequest.Builder> {
+    private static readonly ReportRefundRequest defaultInstance = new ReportRefundRequest();
+    private ReportRefundRequest() { }
+    public static ReportRefundRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProviderTypes.internal__static_pritelor_protocol_exchange_object_provider_ReportRefundRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ReportRefundRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class GetPaymentMethodsRequest : pb::GeneratedMessage<GetPaymentMethodsRequest, GetPaymentMethodsRequest.Builder> {
+    private static readonly GetPaymentMethodsRequest defaultInstance = new GetPaymentMethodsRequest();
+    private GetPaymentMethodsRequest() { }
+    public static GetPaymentMethodsRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProviderTypes.internal__static_pritelor_protocol_exchange_object_provider_GetPaymentMethodsRequest__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<GetPaymentMethodsRequest, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class PaymentMethod : pb::GeneratedMessage<PaymentMethod, PaymentMethod.Builder> {
+    private static readonly PaymentMethod defaultInstance = new PaymentMethod();
+    private PaymentMethod() { }
+    public static PaymentMethod DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProviderTypes.internal__static_pritelor_protocol_exchange_object_provider_PaymentMethod__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<PaymentMethod, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class GetPaymentMethodsResponse : pb::GeneratedMessage<GetPaymentMethodsResponse, GetPaymentMethodsResponse.Builder> {
+    private static readonly GetPaymentMethodsResponse defaultInstance = new GetPaymentMethodsResponse();
+    private GetPaymentMethodsResponse() { }
+    public static GetPaymentMethodsResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProviderTypes.internal__static_pritelor_protocol_exchange_object_provider_GetPaymentMethodsResponse__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<GetPaymentMethodsResponse, Builder> {
+    }
+  }
   #endregion
 }
