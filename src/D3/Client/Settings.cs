@@ -172,4 +172,460 @@ namespace D3.Client {
     #endregion
     
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ToonSettings : pb::GeneratedMessage<ToonSettings, ToonSettings.Builder> {
+    private static readonly ToonSettings defaultInstance = new ToonSettings();
+    private ToonSettings() { }
+    public static ToonSettings DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::D3.Client.Settings.internal__static_D3_Client_ToonSettings__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<ToonSettings, Builder> {
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class ActionBinding : pb::GeneratedMessage<ActionBinding, ActionBinding.Builder> {
+    public const int Key1FieldNumber = 1;
+    public const int KeyModifierFlags1FieldNumber = 2;
+    public const int Key2FieldNumber = 3;
+    public const int KeyModifierFlags2FieldNumber = 4;
+    public const int InputButtonFieldNumber = 5;
+
+    private static readonly ActionBinding defaultInstance = new ActionBinding().MakeReadOnly();
+    private static readonly string[] _actionBindingFieldNames = new string[] { "input_button", "key_1", "key_2", "key_modifier_flags_1", "key_modifier_flags_2" };
+    private static readonly uint[] _actionBindingFieldTags = new uint[] { 40, 8, 24, 16, 32 };
+
+    private bool hasKey1;
+    private int key1_ = -1;
+    private bool hasKeyModifierFlags1;
+    private uint keyModifierFlags1_ = 0;
+    private bool hasKey2;
+    private int key2_ = -1;
+    private bool hasKeyModifierFlags2;
+    private uint keyModifierFlags2_ = 0;
+    private bool hasInputButton;
+    private uint inputButton_ = 0;
+    private int memoizedSerializedSize = -1;
+
+    private ActionBinding() { }
+
+    public static ActionBinding DefaultInstance {
+      get { return defaultInstance; }
+    }
+
+    public override ActionBinding DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+
+    protected override ActionBinding ThisMessage {
+      get { return this; }
+    }
+
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::D3.Client.Settings.internal__static_D3_Client_ActionBinding__Descriptor; }
+    }
+
+    protected override pb::FieldAccess.FieldAccessorTable<ActionBinding, ActionBinding.Builder> InternalFieldAccessors {
+      get { return global::D3.Client.Settings.internal__static_D3_Client_ActionBinding__FieldAccessorTable; }
+    }
+
+    public bool HasKey1 {
+      get { return hasKey1; }
+    }
+    public int Key1 {
+      get { return key1_; }
+    }
+
+    public bool HasKeyModifierFlags1 {
+      get { return hasKeyModifierFlags1; }
+    }
+    public uint KeyModifierFlags1 {
+      get { return keyModifierFlags1_; }
+    }
+
+    public bool HasKey2 {
+      get { return hasKey2; }
+    }
+    public int Key2 {
+      get { return key2_; }
+    }
+
+    public bool HasKeyModifierFlags2 {
+      get { return hasKeyModifierFlags2; }
+    }
+    public uint KeyModifierFlags2 {
+      get { return keyModifierFlags2_; }
+    }
+
+    public bool HasInputButton {
+      get { return hasInputButton; }
+    }
+    public uint InputButton {
+      get { return inputButton_; }
+    }
+
+    public override bool IsInitialized {
+      get {
+        if (!hasKey1) return false;
+        if (!hasKeyModifierFlags1) return false;
+        if (!hasKey2) return false;
+        if (!hasKeyModifierFlags2) return false;
+        return true;
+      }
+    }
+
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      int size = SerializedSize;
+      string[] field_names = _actionBindingFieldNames;
+      if (hasKey1) {
+        output.WriteInt32(1, field_names[1], Key1);
+      }
+      if (hasKeyModifierFlags1) {
+        output.WriteUInt32(2, field_names[3], KeyModifierFlags1);
+      }
+      if (hasKey2) {
+        output.WriteInt32(3, field_names[2], Key2);
+      }
+      if (hasKeyModifierFlags2) {
+        output.WriteUInt32(4, field_names[4], KeyModifierFlags2);
+      }
+      if (hasInputButton) {
+        output.WriteUInt32(5, field_names[0], InputButton);
+      }
+      UnknownFields.WriteTo(output);
+    }
+
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+
+        size = 0;
+        if (hasKey1) {
+          size += pb::CodedOutputStream.ComputeInt32Size(1, Key1);
+        }
+        if (hasKeyModifierFlags1) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(2, KeyModifierFlags1);
+        }
+        if (hasKey2) {
+          size += pb::CodedOutputStream.ComputeInt32Size(3, Key2);
+        }
+        if (hasKeyModifierFlags2) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(4, KeyModifierFlags2);
+        }
+        if (hasInputButton) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(5, InputButton);
+        }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+    }
+
+    private ActionBinding MakeReadOnly() {
+      return this;
+    }
+
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(ActionBinding prototype) {
+      return new Builder(prototype);
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class Builder : pb::GeneratedBuilder<ActionBinding, Builder> {
+      private bool resultIsReadOnly;
+      private ActionBinding result;
+
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+
+      internal Builder(ActionBinding cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+
+      private ActionBinding PrepareBuilder() {
+        if (resultIsReadOnly) {
+          ActionBinding original = result;
+          result = new ActionBinding();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+
+      protected override ActionBinding MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+
+      public override pbd::MessageDescriptor DescriptorForType {
+        get { return global::D3.Client.ActionBinding.Descriptor; }
+      }
+
+      public override ActionBinding DefaultInstanceForType {
+        get { return global::D3.Client.ActionBinding.DefaultInstance; }
+      }
+
+      public override ActionBinding BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+
+      public override Builder MergeFrom(pb::IMessage other) {
+        if (other is ActionBinding) {
+          return MergeFrom((ActionBinding) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
+      public override Builder MergeFrom(ActionBinding other) {
+        if (other == global::D3.Client.ActionBinding.DefaultInstance) return this;
+        PrepareBuilder();
+        if (other.HasKey1) {
+          Key1 = other.Key1;
+        }
+        if (other.HasKeyModifierFlags1) {
+          KeyModifierFlags1 = other.KeyModifierFlags1;
+        }
+        if (other.HasKey2) {
+          Key2 = other.Key2;
+        }
+        if (other.HasKeyModifierFlags2) {
+          KeyModifierFlags2 = other.KeyModifierFlags2;
+        }
+        if (other.HasInputButton) {
+          InputButton = other.InputButton;
+        }
+        this.MergeUnknownFields(other.UnknownFields);
+        return this;
+      }
+
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        pb::UnknownFieldSet.Builder unknownFields = null;
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_actionBindingFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _actionBindingFieldTags[field_ordinal];
+            else {
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                if (unknownFields != null) {
+                  this.UnknownFields = unknownFields.Build();
+                }
+                return this;
+              }
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 8: {
+              result.hasKey1 = input.ReadInt32(ref result.key1_);
+              break;
+            }
+            case 16: {
+              result.hasKeyModifierFlags1 = input.ReadUInt32(ref result.keyModifierFlags1_);
+              break;
+            }
+            case 24: {
+              result.hasKey2 = input.ReadInt32(ref result.key2_);
+              break;
+            }
+            case 32: {
+              result.hasKeyModifierFlags2 = input.ReadUInt32(ref result.keyModifierFlags2_);
+              break;
+            }
+            case 40: {
+              result.hasInputButton = input.ReadUInt32(ref result.inputButton_);
+              break;
+            }
+          }
+        }
+
+        if (unknownFields != null) {
+          this.UnknownFields = unknownFields.Build();
+        }
+        return this;
+      }
+
+
+      public bool HasKey1 {
+        get { return result.hasKey1; }
+      }
+      public int Key1 {
+        get { return result.Key1; }
+        set { SetKey1(value); }
+      }
+      public Builder SetKey1(int value) {
+        PrepareBuilder();
+        result.hasKey1 = true;
+        result.key1_ = value;
+        return this;
+      }
+      public Builder ClearKey1() {
+        PrepareBuilder();
+        result.hasKey1 = false;
+        result.key1_ = -1;
+        return this;
+      }
+
+      public bool HasKeyModifierFlags1 {
+        get { return result.hasKeyModifierFlags1; }
+      }
+      public uint KeyModifierFlags1 {
+        get { return result.KeyModifierFlags1; }
+        set { SetKeyModifierFlags1(value); }
+      }
+      public Builder SetKeyModifierFlags1(uint value) {
+        PrepareBuilder();
+        result.hasKeyModifierFlags1 = true;
+        result.keyModifierFlags1_ = value;
+        return this;
+      }
+      public Builder ClearKeyModifierFlags1() {
+        PrepareBuilder();
+        result.hasKeyModifierFlags1 = false;
+        result.keyModifierFlags1_ = 0;
+        return this;
+      }
+
+      public bool HasKey2 {
+        get { return result.hasKey2; }
+      }
+      public int Key2 {
+        get { return result.Key2; }
+        set { SetKey2(value); }
+      }
+      public Builder SetKey2(int value) {
+        PrepareBuilder();
+        result.hasKey2 = true;
+        result.key2_ = value;
+        return this;
+      }
+      public Builder ClearKey2() {
+        PrepareBuilder();
+        result.hasKey2 = false;
+        result.key2_ = -1;
+        return this;
+      }
+
+      public bool HasKeyModifierFlags2 {
+        get { return result.hasKeyModifierFlags2; }
+      }
+      public uint KeyModifierFlags2 {
+        get { return result.KeyModifierFlags2; }
+        set { SetKeyModifierFlags2(value); }
+      }
+      public Builder SetKeyModifierFlags2(uint value) {
+        PrepareBuilder();
+        result.hasKeyModifierFlags2 = true;
+        result.keyModifierFlags2_ = value;
+        return this;
+      }
+      public Builder ClearKeyModifierFlags2() {
+        PrepareBuilder();
+        result.hasKeyModifierFlags2 = false;
+        result.keyModifierFlags2_ = 0;
+        return this;
+      }
+
+      public bool HasInputButton {
+        get { return result.hasInputButton; }
+      }
+      public uint InputButton {
+        get { return result.InputButton; }
+        set { SetInputButton(value); }
+      }
+      public Builder SetInputButton(uint value) {
+        PrepareBuilder();
+        result.hasInputButton = true;
+        result.inputButton_ = value;
+        return this;
+      }
+      public Builder ClearInputButton() {
+        PrepareBuilder();
+        result.hasInputButton = false;
+        result.inputButton_ = 0;
+        return this;
+      }
+    }
+    static ActionBinding() {
+      object.ReferenceEquals(global::D3.Client.Settings.Descriptor, null);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class GameAccountSettings : pb::GeneratedMessage<GameAccountSettings, GameAccountSettings.Builder> {
+    private static readonly GameAccountSettings defaultInstance = new GameAccountSettings();
+    private GameAccountSettings() { }
+    public static GameAccountSettings DefaultInstance {
+      get { return defaultInstance; }
+    }
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::D3.Client.Settings.internal__static_D3_Client_GameAccountSettings__Descriptor; }
+    }
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<GameAccountSettings, Builder> {
+    }
+  }
 }
