@@ -43,8 +43,8 @@ static class Program {
     AddMemberRequest add = new AddMemberRequest.Builder().MergeFrom(new byte[] { 32, 42 }).Build();
     RemoveMemberRequest remove = new RemoveMemberRequest.Builder().MergeFrom(new byte[] { 18, 0, 24, 1 }).Build();
     int replies = 0;
-    stub.AddMember(null, add, reply => { replies++; Console.WriteLine("AddMember replied {0}", reply.DescriptorForType.Name); });
-    stub.RemoveMember(null, remove, reply => { replies++; Console.WriteLine("RemoveMember replied {0}", reply.DescriptorForType.Name); });
+    stub.AddMember(null, add, reply => { replies++; Console.WriteLine("AddMember replied {0} ({1} bytes)", reply.DescriptorForType.Name, reply.SerializedSize); });
+    stub.RemoveMember(null, remove, reply => { replies++; Console.WriteLine("RemoveMember replied {0} ({1} bytes)", reply.DescriptorForType.Name, reply.SerializedSize); });
     if (replies != 2) throw new InvalidOperationException("a channel call got no reply");
   }
 
