@@ -196,7 +196,8 @@ public class D3Tests {
   public void EveryD3FileClassBuildsItsDescriptor() {
     Type[] types = typeof(AccountDefinition).Assembly.GetTypes().Where(t => t.Namespace != null && t.Namespace.StartsWith("D3.")).ToArray();
     Type[] files = types.Where(t => t.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static)?.PropertyType == typeof(FileDescriptor)).ToArray();
-    Assert.Equal(10, files.Length);
+    Assert.Equal(new[] { "Account", "AttributeSerializer", "AuctionHouse", "CS", "GBHandle", "GameMessage", "Hero", "ItemCrafting", "Items",
+        "OnlineService", "Profile", "Settings" }, files.Select(f => f.Name).OrderBy(n => n, StringComparer.Ordinal));
     Assert.All(files, f => Assert.NotNull(f.GetProperty("Descriptor").GetValue(null)));
     // Each message class reads the descriptor of its own name from its file class.
     foreach (Type t in types.Where(t => !t.IsNested && t.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static)?.PropertyType == typeof(MessageDescriptor))) {
