@@ -11,12 +11,8 @@ namespace Google.ProtocolBuffers {
   /// </summary>
   public interface ICodedInputStream {
     bool ReadTag(out uint fieldTag, out string fieldName);
-    bool ReadDouble(ref double value);
-    bool ReadFloat(ref float value);
     bool ReadUInt64(ref ulong value);
-    bool ReadInt64(ref long value);
     bool ReadInt32(ref int value);
-    bool ReadFixed64(ref ulong value);
     bool ReadFixed32(ref uint value);
     bool ReadBool(ref bool value);
     bool ReadString(ref string value);
@@ -25,7 +21,6 @@ namespace Google.ProtocolBuffers {
     bool ReadSFixed32(ref int value);
     bool ReadSFixed64(ref long value);
     bool ReadSInt32(ref int value);
-    bool ReadSInt64(ref long value);
     /// <summary>
     /// False for a number that T doesn't define: the number is then handed back in unknown, for
     /// the caller to keep as an unknown field.
@@ -34,7 +29,6 @@ namespace Google.ProtocolBuffers {
     void ReadMessage(IBuilder builder, ExtensionRegistry extensionRegistry);
     void ReadMessageArray<T>(uint fieldTag, string fieldName, ICollection<T> list, T messageType, ExtensionRegistry registry) where T : IMessage;
     void ReadBytesArray(uint fieldTag, string fieldName, ICollection<ByteString> list);
-    void ReadUInt32Array(uint fieldTag, string fieldName, ICollection<uint> list);
     void ReadUInt64Array(uint fieldTag, string fieldName, ICollection<ulong> list);
     void ReadSInt64Array(uint fieldTag, string fieldName, ICollection<long> list);
     void ReadSFixed32Array(uint fieldTag, string fieldName, ICollection<int> list);
@@ -60,12 +54,8 @@ namespace Google.ProtocolBuffers {
       return fieldTag != 0;
     }
 
-    public bool ReadDouble(ref double value) { value = input.ReadDouble(); return true; }
-    public bool ReadFloat(ref float value) { value = input.ReadFloat(); return true; }
     public bool ReadUInt64(ref ulong value) { value = input.ReadUInt64(); return true; }
-    public bool ReadInt64(ref long value) { value = input.ReadInt64(); return true; }
     public bool ReadInt32(ref int value) { value = input.ReadInt32(); return true; }
-    public bool ReadFixed64(ref ulong value) { value = input.ReadFixed64(); return true; }
     public bool ReadFixed32(ref uint value) { value = input.ReadFixed32(); return true; }
     public bool ReadBool(ref bool value) { value = input.ReadBool(); return true; }
     public bool ReadString(ref string value) { value = input.ReadString(); return true; }
@@ -73,7 +63,6 @@ namespace Google.ProtocolBuffers {
     public bool ReadSFixed32(ref int value) { value = input.ReadSFixed32(); return true; }
     public bool ReadSFixed64(ref long value) { value = input.ReadSFixed64(); return true; }
     public bool ReadSInt32(ref int value) { value = input.ReadSInt32(); return true; }
-    public bool ReadSInt64(ref long value) { value = input.ReadSInt64(); return true; }
 
     public bool ReadBytes(ref ByteString value) {
       value = ByteString.AttachBytes(input.ReadBytes().ToByteArray());
@@ -109,7 +98,6 @@ namespace Google.ProtocolBuffers {
       list.Add(value);
     }
 
-    public void ReadUInt32Array(uint fieldTag, string fieldName, ICollection<uint> list) { ReadArray(fieldTag, list, s => s.ReadUInt32()); }
     public void ReadUInt64Array(uint fieldTag, string fieldName, ICollection<ulong> list) { ReadArray(fieldTag, list, s => s.ReadUInt64()); }
     public void ReadSInt64Array(uint fieldTag, string fieldName, ICollection<long> list) { ReadArray(fieldTag, list, s => s.ReadSInt64()); }
     public void ReadSFixed32Array(uint fieldTag, string fieldName, ICollection<int> list) { ReadArray(fieldTag, list, s => s.ReadSFixed32()); }

@@ -6,12 +6,8 @@ using gp = global::Google.Protobuf;
 
 namespace Google.ProtocolBuffers {
   public interface ICodedOutputStream {
-    void WriteDouble(int fieldNumber, string fieldName, double value);
-    void WriteFloat(int fieldNumber, string fieldName, float value);
     void WriteUInt64(int fieldNumber, string fieldName, ulong value);
-    void WriteInt64(int fieldNumber, string fieldName, long value);
     void WriteInt32(int fieldNumber, string fieldName, int value);
-    void WriteFixed64(int fieldNumber, string fieldName, ulong value);
     void WriteFixed32(int fieldNumber, string fieldName, uint value);
     void WriteBool(int fieldNumber, string fieldName, bool value);
     void WriteString(int fieldNumber, string fieldName, string value);
@@ -20,13 +16,11 @@ namespace Google.ProtocolBuffers {
     void WriteSFixed32(int fieldNumber, string fieldName, int value);
     void WriteSFixed64(int fieldNumber, string fieldName, long value);
     void WriteSInt32(int fieldNumber, string fieldName, int value);
-    void WriteSInt64(int fieldNumber, string fieldName, long value);
     void WriteEnum(int fieldNumber, string fieldName, int value, object rawValue);
     void WriteMessage(int fieldNumber, string fieldName, IMessage value);
     void WriteMessageArray<T>(int fieldNumber, string fieldName, IEnumerable<T> list) where T : IMessage;
     void WriteBytesArray(int fieldNumber, string fieldName, IEnumerable<ByteString> list);
     void WriteSFixed32Array(int fieldNumber, string fieldName, IEnumerable<int> list);
-    void WritePackedUInt32Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<uint> list);
     void WritePackedUInt64Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<ulong> list);
     void WritePackedSInt64Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<long> list);
     void WritePackedFloatArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<float> list);
@@ -48,12 +42,8 @@ namespace Google.ProtocolBuffers {
       output.WriteTag(fieldNumber, type);
     }
 
-    public void WriteDouble(int fieldNumber, string fieldName, double value) { Tag(fieldNumber, gp.WireFormat.WireType.Fixed64); output.WriteDouble(value); }
-    public void WriteFloat(int fieldNumber, string fieldName, float value) { Tag(fieldNumber, gp.WireFormat.WireType.Fixed32); output.WriteFloat(value); }
     public void WriteUInt64(int fieldNumber, string fieldName, ulong value) { Tag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteUInt64(value); }
-    public void WriteInt64(int fieldNumber, string fieldName, long value) { Tag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteInt64(value); }
     public void WriteInt32(int fieldNumber, string fieldName, int value) { Tag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteInt32(value); }
-    public void WriteFixed64(int fieldNumber, string fieldName, ulong value) { Tag(fieldNumber, gp.WireFormat.WireType.Fixed64); output.WriteFixed64(value); }
     public void WriteFixed32(int fieldNumber, string fieldName, uint value) { Tag(fieldNumber, gp.WireFormat.WireType.Fixed32); output.WriteFixed32(value); }
     public void WriteBool(int fieldNumber, string fieldName, bool value) { Tag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteBool(value); }
     public void WriteString(int fieldNumber, string fieldName, string value) { Tag(fieldNumber, gp.WireFormat.WireType.LengthDelimited); output.WriteString(value); }
@@ -61,7 +51,6 @@ namespace Google.ProtocolBuffers {
     public void WriteSFixed32(int fieldNumber, string fieldName, int value) { Tag(fieldNumber, gp.WireFormat.WireType.Fixed32); output.WriteSFixed32(value); }
     public void WriteSFixed64(int fieldNumber, string fieldName, long value) { Tag(fieldNumber, gp.WireFormat.WireType.Fixed64); output.WriteSFixed64(value); }
     public void WriteSInt32(int fieldNumber, string fieldName, int value) { Tag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteSInt32(value); }
-    public void WriteSInt64(int fieldNumber, string fieldName, long value) { Tag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteSInt64(value); }
 
     public void WriteBytes(int fieldNumber, string fieldName, ByteString value) {
       Tag(fieldNumber, gp.WireFormat.WireType.LengthDelimited);
@@ -89,11 +78,6 @@ namespace Google.ProtocolBuffers {
 
     public void WriteSFixed32Array(int fieldNumber, string fieldName, IEnumerable<int> list) {
       foreach (int value in list) WriteSFixed32(fieldNumber, fieldName, value);
-    }
-
-    public void WritePackedUInt32Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<uint> list) {
-      Packed(fieldNumber, calculatedSize);
-      foreach (uint value in list) output.WriteUInt32(value);
     }
 
     public void WritePackedUInt64Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<ulong> list) {
@@ -126,12 +110,8 @@ namespace Google.ProtocolBuffers {
       return gp.CodedOutputStream.ComputeTagSize(fieldNumber);
     }
 
-    public static int ComputeDoubleSize(int fieldNumber, double value) { return TagSize(fieldNumber) + 8; }
-    public static int ComputeFloatSize(int fieldNumber, float value) { return TagSize(fieldNumber) + 4; }
     public static int ComputeUInt64Size(int fieldNumber, ulong value) { return TagSize(fieldNumber) + ComputeUInt64SizeNoTag(value); }
-    public static int ComputeInt64Size(int fieldNumber, long value) { return TagSize(fieldNumber) + gp.CodedOutputStream.ComputeInt64Size(value); }
     public static int ComputeInt32Size(int fieldNumber, int value) { return TagSize(fieldNumber) + ComputeInt32SizeNoTag(value); }
-    public static int ComputeFixed64Size(int fieldNumber, ulong value) { return TagSize(fieldNumber) + 8; }
     public static int ComputeFixed32Size(int fieldNumber, uint value) { return TagSize(fieldNumber) + 4; }
     public static int ComputeBoolSize(int fieldNumber, bool value) { return TagSize(fieldNumber) + 1; }
     public static int ComputeStringSize(int fieldNumber, string value) { return TagSize(fieldNumber) + gp.CodedOutputStream.ComputeStringSize(value); }
@@ -141,7 +121,6 @@ namespace Google.ProtocolBuffers {
     public static int ComputeSFixed32Size(int fieldNumber, int value) { return TagSize(fieldNumber) + 4; }
     public static int ComputeSFixed64Size(int fieldNumber, long value) { return TagSize(fieldNumber) + 8; }
     public static int ComputeSInt32Size(int fieldNumber, int value) { return TagSize(fieldNumber) + gp.CodedOutputStream.ComputeSInt32Size(value); }
-    public static int ComputeSInt64Size(int fieldNumber, long value) { return TagSize(fieldNumber) + ComputeSInt64SizeNoTag(value); }
 
     public static int ComputeMessageSize(int fieldNumber, IMessage value) {
       int size = value.SerializedSize;

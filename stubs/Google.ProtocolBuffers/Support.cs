@@ -39,14 +39,11 @@ namespace Google.ProtocolBuffers {
   namespace FieldAccess {
     /// <summary>
     /// Each message names its table; this runtime does no reflection over fields, so the table
-    /// only keeps the message descriptor it was made for.
+    /// holds nothing that is read.
     /// </summary>
     public sealed class FieldAccessorTable<TMessage, TBuilder> {
       public FieldAccessorTable(MessageDescriptor descriptor, string[] propertyNames) {
-        Descriptor = descriptor;
       }
-
-      public MessageDescriptor Descriptor { get; private set; }
     }
   }
 }
