@@ -51,8 +51,9 @@ public class AchievementsTests {
   [Fact]
   public void UnknownFieldSurvivesParseAndRewrite() {
     byte[] known = Criteria().Build().ToByteArray();
-    // Field 15, length-delimited, "abc": not a field of StaticCriteriaDefinition.
-    byte[] extra = { 15 << 3 | 2, 3, (byte) 'a', (byte) 'b', (byte) 'c' };
+    // Fields StaticCriteriaDefinition doesn't have: 15, length-delimited "abc", and group 20
+    // holding field 1 = 5.
+    byte[] extra = { 15 << 3 | 2, 3, (byte) 'a', (byte) 'b', (byte) 'c', 0xA3, 0x01, 8, 5, 0xA4, 0x01 };
     byte[] input = new byte[known.Length + extra.Length];
     known.CopyTo(input, 0);
     extra.CopyTo(input, known.Length);
