@@ -94,4 +94,18 @@ public class AchievementsTests {
     Assert.Equal("google.protobuf.MethodOptions", Rpc.MethodId.Descriptor.ContainingType.FullName);
     Assert.Same(Google.ProtocolBuffers.DescriptorProtos.DescriptorProtoFile.Descriptor, Rpc.Descriptor.Dependencies[0]);
   }
+
+  [Fact]
+  public void EveryMessageClassReadsTheDescriptorOfItsOwnName() {
+    int count = 0;
+    foreach (Type type in typeof(Rpc).Assembly.GetTypes()) {
+      if (!typeof(IMessage).IsAssignableFrom(type)) continue;
+      var descriptor = (Google.ProtocolBuffers.Descriptors.MessageDescriptor) type.GetProperty("Descriptor").GetValue(null);
+      string expected = type.FullName.Replace("+Types+", ".").Replace(".Proto.", ".");
+      if (expected.StartsWith("pritelor.")) expected = "bnet." + expected.Substring("pritelor.".Length);
+      Assert.Equal(expected, descriptor.FullName);
+      count++;
+    }
+    Assert.Equal(290, count);
+  }
 }

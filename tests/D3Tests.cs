@@ -199,9 +199,5 @@ public class D3Tests {
     Assert.Equal(new[] { "Account", "AttributeSerializer", "AuctionHouse", "CS", "GBHandle", "GameMessage", "Hero", "ItemCrafting", "Items",
         "OnlineService", "Profile", "Settings" }, files.Select(f => f.Name).OrderBy(n => n, StringComparer.Ordinal));
     Assert.All(files, f => Assert.NotNull(f.GetProperty("Descriptor").GetValue(null)));
-    // Each message class reads the descriptor of its own name from its file class.
-    foreach (Type t in types.Where(t => !t.IsNested && t.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static)?.PropertyType == typeof(MessageDescriptor))) {
-      Assert.Equal(t.FullName, ((MessageDescriptor) t.GetProperty("Descriptor").GetValue(null)).FullName);
-    }
   }
 }

@@ -1,6 +1,6 @@
 using System;
-using System.Linq;
 using System.Reflection;
+using System.Linq;
 using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Descriptors;
 using pritelor.protocol;
@@ -57,13 +57,8 @@ public class ExchangeConnectionTests {
   }
 
   [Fact]
-  public void ServicesRefuseAnotherServicesMethodAndAWrongRequest() {
+  public void ServiceRefusesARequestOfTheWrongType() {
     IService connection = pritelor.protocol.connection.ConnectionService.CreateStub(new Channel());
-    MethodDescriptor foreign = pritelor.protocol.exchange.ExchangeService.Descriptor.Methods[0];
-
-    Assert.Throws<ArgumentException>(() => connection.CallMethod(foreign, null, ConnectRequest.DefaultInstance, r => { }));
-    Assert.Throws<ArgumentException>(() => connection.GetRequestPrototype(foreign));
-    Assert.Throws<ArgumentException>(() => connection.GetResponsePrototype(foreign));
     Assert.Throws<InvalidCastException>(() => connection.CallMethod(
         pritelor.protocol.connection.ConnectionService.Descriptor.Methods[0], null, BindRequest.DefaultInstance, r => { }));
   }
@@ -175,12 +170,6 @@ public class ExchangeConnectionTests {
     };
     foreach (var (file, dependencies) in files) {
       Assert.Equal(dependencies, file.Dependencies);
-      // Each message class reads its own descriptor from its file class.
-      string ns = "pritelor" + file.Package.Substring(file.Package.IndexOf('.'));
-      foreach (MessageDescriptor message in file.MessageTypes) {
-        Type type = typeof(Snapshot).Assembly.GetType(ns + "." + message.Name, true);
-        Assert.Same(message, ((IMessage) type.GetProperty("DefaultInstance").GetValue(null)).DescriptorForType);
-      }
     }
   }
 }

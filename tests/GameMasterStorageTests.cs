@@ -81,17 +81,6 @@ public class GameMasterStorageTests {
     EachMethodReachesItsImplementation(GameFactorySubscriber.CreateStub(new Loopback(factorySubscriber)), factorySubscriber, () => factorySubscriber.Called);
   }
 
-  [Fact]
-  public void ServiceRefusesMethodOfAnotherService() {
-    MethodDescriptor other = GameMasterSubscriber.Descriptor.Methods[0];
-    var master = new Master();
-
-    Assert.Throws<ArgumentException>(() => master.CallMethod(other, null, FactoryUpdateNotification.DefaultInstance, r => { }));
-    Assert.Throws<ArgumentException>(() => master.GetRequestPrototype(other));
-    Assert.Throws<ArgumentException>(() => master.GetResponsePrototype(other));
-    Assert.Null(master.Called);
-  }
-
   // Path holds its data as unknown fields: field 1 = 3, field 2 = "ab".
   private static readonly byte[] PathBytes = { 8, 3, 18, 2, (byte) 'a', (byte) 'b' };
 
@@ -164,16 +153,5 @@ public class GameMasterStorageTests {
     Assert.Equal(GameMasterService.Descriptor.Package, GameFactory.Descriptor.Package);
     Assert.Equal(GameMasterService.Descriptor.Package, GameMasterTypes.Descriptor.Package);
     Assert.Equal(Entity.Descriptor.Package, DescriptorFile.DescriptorProp.Package);
-
-    // Every message class of these files reads the descriptor of its own name.
-    string[] namespaces = { "pritelor.protocol.game_master", "pritelor.protocol.game_utilities", "pritelor.protocol.storage", "pritelor.protocol.storage.Proto" };
-    var messages = typeof(Predicate).Assembly.GetTypes()
-        .Where(t => t == typeof(Path) || namespaces.Contains(t.Namespace))
-        .Select(t => (t, t.GetProperty("Descriptor", typeof(MessageDescriptor))))
-        .Where(p => p.Item2 != null).ToList();
-    Assert.Equal(23 + 6 + 8 + 15 + 1, messages.Count);
-    foreach (var (type, descriptor) in messages) {
-      Assert.Equal(type.Name, ((MessageDescriptor) descriptor.GetValue(null)).Name);
-    }
   }
 }

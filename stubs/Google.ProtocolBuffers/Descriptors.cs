@@ -23,7 +23,7 @@ namespace Google.ProtocolBuffers.Descriptors {
       this.proto = proto;
       this.dependencies = new ReadOnlyCollection<FileDescriptor>(dependencies);
       messageTypes = Build(proto.MessageType, (p, i) => new MessageDescriptor(p, this, null));
-      enumTypes = Build(proto.EnumType, (p, i) => new EnumDescriptor(p, this, Package));
+      enumTypes = Build(proto.EnumType, (p, i) => new EnumDescriptor(p, Package));
       services = Build(proto.Service, (p, i) => new ServiceDescriptor(p, this, i));
       extensions = Build(proto.Extension, (p, i) => new FieldDescriptor(p, this, Package));
     }
@@ -88,8 +88,6 @@ namespace Google.ProtocolBuffers.Descriptors {
 
   public sealed class MessageDescriptor {
     private readonly gpr::DescriptorProto proto;
-    private readonly FileDescriptor file;
-    private readonly MessageDescriptor containingType;
     private readonly string fullName;
     private readonly IList<MessageDescriptor> nestedTypes;
     private readonly IList<EnumDescriptor> enumTypes;
@@ -97,18 +95,14 @@ namespace Google.ProtocolBuffers.Descriptors {
 
     internal MessageDescriptor(gpr::DescriptorProto proto, FileDescriptor file, MessageDescriptor containingType) {
       this.proto = proto;
-      this.file = file;
-      this.containingType = containingType;
       fullName = (containingType == null ? file.Package : containingType.FullName) + "." + proto.Name;
       nestedTypes = FileDescriptor.Build(proto.NestedType, (p, i) => new MessageDescriptor(p, file, this));
-      enumTypes = FileDescriptor.Build(proto.EnumType, (p, i) => new EnumDescriptor(p, file, fullName));
+      enumTypes = FileDescriptor.Build(proto.EnumType, (p, i) => new EnumDescriptor(p, fullName));
       extensions = FileDescriptor.Build(proto.Extension, (p, i) => new FieldDescriptor(p, file, fullName));
     }
 
     public string Name { get { return proto.Name; } }
     public string FullName { get { return fullName; } }
-    public FileDescriptor File { get { return file; } }
-    public MessageDescriptor ContainingType { get { return containingType; } }
     public IList<MessageDescriptor> NestedTypes { get { return nestedTypes; } }
     public IList<EnumDescriptor> EnumTypes { get { return enumTypes; } }
     public IList<FieldDescriptor> Extensions { get { return extensions; } }
@@ -133,7 +127,7 @@ namespace Google.ProtocolBuffers.Descriptors {
     private readonly gpr::EnumDescriptorProto proto;
     private readonly string fullName;
 
-    internal EnumDescriptor(gpr::EnumDescriptorProto proto, FileDescriptor file, string scope) {
+    internal EnumDescriptor(gpr::EnumDescriptorProto proto, string scope) {
       this.proto = proto;
       fullName = scope + "." + proto.Name;
     }
@@ -183,7 +177,6 @@ namespace Google.ProtocolBuffers.Descriptors {
 
     public string Name { get { return proto.Name; } }
     public string FullName { get { return file.Package + "." + proto.Name; } }
-    public FileDescriptor File { get { return file; } }
     public int Index { get { return index; } }
     public IList<MethodDescriptor> Methods { get { return methods; } }
   }
