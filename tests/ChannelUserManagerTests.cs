@@ -173,6 +173,11 @@ public class ChannelUserManagerTests {
     Assert.Equal(data, registered.ToByteArray());
     Assert.False(unregistered.HasExtension(Presence.ChannelState.Presence));
     Assert.Equal(data, unregistered.ToByteArray());
+
+    // A second state's presence (field 4 = 2) is merged into the first's, as a second read is.
+    ChannelState change = new ChannelState.Builder().MergeFrom(new byte[] { 0xAA, 0x06, 2, 4 << 3, 2 }, registry).Build();
+    ChannelState merged = registered.ToBuilder().MergeFrom(change).Build();
+    Assert.Equal(new byte[] { presence[0], presence[1], 4 << 3, 2 }, merged.GetExtension(Presence.ChannelState.Presence).ToByteArray());
   }
 
   [Fact]

@@ -11,6 +11,7 @@ namespace Google.ProtocolBuffers {
     FieldDescriptor Descriptor { get; }
     int WireType { get; }
     object Read(ICodedInputStream input, ExtensionRegistry extensionRegistry, object existing);
+    object Merge(object existing, object value);
     void Write(ICodedOutputStream output, object value);
     int Size(object value);
     bool IsInitialized(object value);
@@ -84,6 +85,14 @@ namespace Google.ProtocolBuffers {
       }
       input.ReadMessage(builder, extensionRegistry);
       return builder.WeakBuildPartial();
+    }
+
+    /// <summary>A message merged into one already set is merged field by field, as a second read is.</summary>
+    object IExtension.Merge(object existing, object value) {
+      if (!isMessage || existing == null) return value;
+      IBuilder builder = ((IMessage) existing).WeakCreateBuilderForType();
+      builder.WeakMergeFrom(((IMessage) existing).ToByteString());
+      return builder.WeakMergeFrom(((IMessage) value).ToByteString()).WeakBuildPartial();
     }
 
     void IExtension.Write(ICodedOutputStream output, object value) {
@@ -174,7 +183,9 @@ namespace Google.ProtocolBuffers {
     public override TBuilder MergeFrom(TMessage other) {
       SortedDictionary<int, KeyValuePair<IExtension, object>> extensions = MessageBeingBuilt.extensions;
       foreach (KeyValuePair<int, KeyValuePair<IExtension, object>> entry in other.extensions) {
-        extensions[entry.Key] = entry.Value;
+        KeyValuePair<IExtension, object> existing;
+        extensions.TryGetValue(entry.Key, out existing);
+        extensions[entry.Key] = new KeyValuePair<IExtension, object>(entry.Value.Key, entry.Value.Key.Merge(existing.Value, entry.Value.Value));
       }
       return base.MergeFrom(other);
     }
