@@ -196,40 +196,40 @@ namespace D3.Client {
       int size = SerializedSize;
       string[] field_names = _preferencesFieldNames;
       if (hasVersion) {
-        output.WriteInt32(1, field_names[ActionBindingEmotelaughFieldNumber], Version);
+        output.WriteInt32(1, field_names[61], Version);
       }
       if (hasFlags) {
-        output.WriteUInt32(2, field_names[ActionBindingEmoteholdFieldNumber], Flags);
+        output.WriteUInt32(2, field_names[59], Flags);
       }
       if (hasItemsOnGroundSetting) {
-        output.WriteUInt32(6, field_names[ActionBindingEmotetakeobjectiveFieldNumber], ItemsOnGroundSetting);
+        output.WriteUInt32(6, field_names[60], ItemsOnGroundSetting);
       }
       if (hasActionBindingInventory) {
-        output.WriteMessage(ActionBindingInventoryFieldNumber, field_names[ActionBindingSkillcycleFieldNumber], ActionBindingInventory);
+        output.WriteMessage(ActionBindingInventoryFieldNumber, field_names[28], ActionBindingInventory);
       }
       if (hasActionBindingHireling) {
-        output.WriteMessage(ActionBindingHirelingFieldNumber, field_names[ActionBindingConsoleFieldNumber], ActionBindingHireling);
+        output.WriteMessage(ActionBindingHirelingFieldNumber, field_names[26], ActionBindingHireling);
       }
       if (hasActionBindingSkills) {
-        output.WriteMessage(ActionBindingSkillsFieldNumber, field_names[ActionBindingZoomFieldNumber], ActionBindingSkills);
+        output.WriteMessage(ActionBindingSkillsFieldNumber, field_names[43], ActionBindingSkills);
       }
       if (hasActionBindingQuests) {
-        output.WriteMessage(ActionBindingQuestsFieldNumber, field_names[ActionBindingToggleitemsongroundFieldNumber], ActionBindingQuests);
+        output.WriteMessage(ActionBindingQuestsFieldNumber, field_names[33], ActionBindingQuests);
       }
       if (hasActionBindingLore) {
         output.WriteMessage(ActionBindingLoreFieldNumber, field_names[30], ActionBindingLore);
       }
       if (hasActionBindingSocial) {
-        output.WriteMessage(ActionBindingSocialFieldNumber, field_names[ActionBindingEmotefollowFieldNumber], ActionBindingSocial);
+        output.WriteMessage(ActionBindingSocialFieldNumber, field_names[44], ActionBindingSocial);
       }
       if (hasActionBindingWorldmap) {
-        output.WriteMessage(ActionBindingWorldmapFieldNumber, field_names[ActionBindingEmoteattackFieldNumber], ActionBindingWorldmap);
+        output.WriteMessage(ActionBindingWorldmapFieldNumber, field_names[57], ActionBindingWorldmap);
       }
       if (hasActionBindingHelp) {
-        output.WriteMessage(ActionBindingHelpFieldNumber, field_names[ActionBindingClearFieldNumber], ActionBindingHelp);
+        output.WriteMessage(ActionBindingHelpFieldNumber, field_names[25], ActionBindingHelp);
       }
       if (hasActionBindingRecentplayers) {
-        output.WriteMessage(ActionBindingRecentplayersFieldNumber, field_names[ActionBindingRewhisperFieldNumber], ActionBindingRecentplayers);
+        output.WriteMessage(ActionBindingRecentplayersFieldNumber, field_names[34], ActionBindingRecentplayers);
       }
       if (hasActionBindingChatlobby) {
         output.WriteMessage(ActionBindingChatlobbyFieldNumber, field_names[4], ActionBindingChatlobby);
@@ -238,7 +238,7 @@ namespace D3.Client {
         output.WriteMessage(ActionBindingAchievementsFieldNumber, field_names[0], ActionBindingAchievements);
       }
       if (hasActionBindingProfile) {
-        output.WriteMessage(ActionBindingProfileFieldNumber, field_names[ActionBindingToggledamagenumbersFieldNumber], ActionBindingProfile);
+        output.WriteMessage(ActionBindingProfileFieldNumber, field_names[32], ActionBindingProfile);
       }
       if (hasActionBindingAuctionhouse) {
         output.WriteMessage(ActionBindingAuctionhouseFieldNumber, field_names[1], ActionBindingAuctionhouse);
@@ -250,61 +250,61 @@ namespace D3.Client {
         output.WriteMessage(ActionBindingConsoleFieldNumber, field_names[6], ActionBindingConsole);
       }
       if (hasActionBindingMap) {
-        output.WriteMessage(ActionBindingMapFieldNumber, field_names[ActionBindingToggleplayerhpbarsFieldNumber], ActionBindingMap);
+        output.WriteMessage(ActionBindingMapFieldNumber, field_names[31], ActionBindingMap);
       }
       if (hasActionBindingSkillcycle) {
-        output.WriteMessage(ActionBindingSkillcycleFieldNumber, field_names[ActionBindingBannerdropFieldNumber], ActionBindingSkillcycle);
+        output.WriteMessage(ActionBindingSkillcycleFieldNumber, field_names[42], ActionBindingSkillcycle);
       }
       if (hasActionBindingTogglemonsterhpbars) {
-        output.WriteMessage(ActionBindingTogglemonsterhpbarsFieldNumber, field_names[ActionBindingEmotehelpFieldNumber], ActionBindingTogglemonsterhpbars);
+        output.WriteMessage(ActionBindingTogglemonsterhpbarsFieldNumber, field_names[53], ActionBindingTogglemonsterhpbars);
       }
       if (hasActionBindingToggleplayerhpbars) {
-        output.WriteMessage(ActionBindingToggleplayerhpbarsFieldNumber, field_names[ActionBindingEmoteyesFieldNumber], ActionBindingToggleplayerhpbars);
+        output.WriteMessage(ActionBindingToggleplayerhpbarsFieldNumber, field_names[54], ActionBindingToggleplayerhpbars);
       }
       if (hasActionBindingToggledamagenumbers) {
-        output.WriteMessage(ActionBindingToggledamagenumbersFieldNumber, field_names[ActionBindingEmotewaitFieldNumber], ActionBindingToggledamagenumbers);
+        output.WriteMessage(ActionBindingToggledamagenumbersFieldNumber, field_names[51], ActionBindingToggledamagenumbers);
       }
       if (hasActionBindingToggleitemsonground) {
-        output.WriteMessage(ActionBindingToggleitemsongroundFieldNumber, field_names[ActionBindingEmotegoFieldNumber], ActionBindingToggleitemsonground);
+        output.WriteMessage(ActionBindingToggleitemsongroundFieldNumber, field_names[52], ActionBindingToggleitemsonground);
       }
       if (hasActionBindingRewhisper) {
-        output.WriteMessage(ActionBindingRewhisperFieldNumber, field_names[ActionBindingWhisperreplyFieldNumber], ActionBindingRewhisper);
+        output.WriteMessage(ActionBindingRewhisperFieldNumber, field_names[35], ActionBindingRewhisper);
       }
       if (hasActionBindingWhisperreply) {
-        output.WriteMessage(ActionBindingWhisperreplyFieldNumber, field_names[ActionBindingEmotestayFieldNumber], ActionBindingWhisperreply);
+        output.WriteMessage(ActionBindingWhisperreplyFieldNumber, field_names[56], ActionBindingWhisperreply);
       }
       if (hasActionBindingVoiceptt) {
-        output.WriteMessage(ActionBindingVoicepttFieldNumber, field_names[ActionBindingEmotenoFieldNumber], ActionBindingVoiceptt);
+        output.WriteMessage(ActionBindingVoicepttFieldNumber, field_names[55], ActionBindingVoiceptt);
       }
       if (hasActionBindingSkill1) {
-        output.WriteMessage(ActionBindingSkill1FieldNumber, field_names[ActionBindingSkill1FieldNumber], ActionBindingSkill1);
+        output.WriteMessage(ActionBindingSkill1FieldNumber, field_names[37], ActionBindingSkill1);
       }
       if (hasActionBindingSkill2) {
-        output.WriteMessage(ActionBindingSkill2FieldNumber, field_names[ActionBindingSkill2FieldNumber], ActionBindingSkill2);
+        output.WriteMessage(ActionBindingSkill2FieldNumber, field_names[38], ActionBindingSkill2);
       }
       if (hasActionBindingSkill3) {
-        output.WriteMessage(ActionBindingSkill3FieldNumber, field_names[ActionBindingSkill3FieldNumber], ActionBindingSkill3);
+        output.WriteMessage(ActionBindingSkill3FieldNumber, field_names[39], ActionBindingSkill3);
       }
       if (hasActionBindingSkill4) {
-        output.WriteMessage(ActionBindingSkill4FieldNumber, field_names[ActionBindingSkill4FieldNumber], ActionBindingSkill4);
+        output.WriteMessage(ActionBindingSkill4FieldNumber, field_names[40], ActionBindingSkill4);
       }
       if (hasActionBindingSkill5) {
-        output.WriteMessage(ActionBindingSkill5FieldNumber, field_names[ActionBindingSkill5FieldNumber], ActionBindingSkill5);
+        output.WriteMessage(ActionBindingSkill5FieldNumber, field_names[41], ActionBindingSkill5);
       }
       if (hasActionBindingBannerdrop) {
         output.WriteMessage(ActionBindingBannerdropFieldNumber, field_names[2], ActionBindingBannerdrop);
       }
       if (hasActionBindingZoom) {
-        output.WriteMessage(ActionBindingZoomFieldNumber, field_names[ActionBindingEmoteretreatFieldNumber], ActionBindingZoom);
+        output.WriteMessage(ActionBindingZoomFieldNumber, field_names[58], ActionBindingZoom);
       }
       if (hasActionBindingEmotefollow) {
-        output.WriteMessage(ActionBindingEmotefollowFieldNumber, field_names[ActionBindingInventoryFieldNumber], ActionBindingEmotefollow);
+        output.WriteMessage(ActionBindingEmotefollowFieldNumber, field_names[10], ActionBindingEmotefollow);
       }
       if (hasActionBindingEmotegive) {
         output.WriteMessage(ActionBindingEmotegiveFieldNumber, field_names[11], ActionBindingEmotegive);
       }
       if (hasActionBindingEmotethanks) {
-        output.WriteMessage(ActionBindingEmotethanksFieldNumber, field_names[ActionBindingAchievementsFieldNumber], ActionBindingEmotethanks);
+        output.WriteMessage(ActionBindingEmotethanksFieldNumber, field_names[22], ActionBindingEmotethanks);
       }
       if (hasActionBindingEmotesorry) {
         output.WriteMessage(ActionBindingEmotesorryFieldNumber, field_names[19], ActionBindingEmotesorry);
@@ -316,70 +316,70 @@ namespace D3.Client {
         output.WriteMessage(ActionBindingEmotedieFieldNumber, field_names[9], ActionBindingEmotedie);
       }
       if (hasActionBindingEmoterun) {
-        output.WriteMessage(ActionBindingEmoterunFieldNumber, field_names[ActionBindingHelpFieldNumber], ActionBindingEmoterun);
+        output.WriteMessage(ActionBindingEmoterunFieldNumber, field_names[18], ActionBindingEmoterun);
       }
       if (hasActionBindingEmotewait) {
-        output.WriteMessage(ActionBindingEmotewaitFieldNumber, field_names[ActionBindingProfileFieldNumber], ActionBindingEmotewait);
+        output.WriteMessage(ActionBindingEmotewaitFieldNumber, field_names[23], ActionBindingEmotewait);
       }
       if (hasActionBindingEmotego) {
-        output.WriteMessage(ActionBindingEmotegoFieldNumber, field_names[ActionBindingHirelingFieldNumber], ActionBindingEmotego);
+        output.WriteMessage(ActionBindingEmotegoFieldNumber, field_names[12], ActionBindingEmotego);
       }
       if (hasActionBindingEmotehelp) {
-        output.WriteMessage(ActionBindingEmotehelpFieldNumber, field_names[ActionBindingSkillsFieldNumber], ActionBindingEmotehelp);
+        output.WriteMessage(ActionBindingEmotehelpFieldNumber, field_names[13], ActionBindingEmotehelp);
       }
       if (hasActionBindingEmoteyes) {
-        output.WriteMessage(ActionBindingEmoteyesFieldNumber, field_names[ActionBindingAuctionhouseFieldNumber], ActionBindingEmoteyes);
+        output.WriteMessage(ActionBindingEmoteyesFieldNumber, field_names[24], ActionBindingEmoteyes);
       }
       if (hasActionBindingEmoteno) {
-        output.WriteMessage(ActionBindingEmotenoFieldNumber, field_names[ActionBindingSocialFieldNumber], ActionBindingEmoteno);
+        output.WriteMessage(ActionBindingEmotenoFieldNumber, field_names[16], ActionBindingEmoteno);
       }
       if (hasActionBindingEmotestay) {
-        output.WriteMessage(ActionBindingEmotestayFieldNumber, field_names[ActionBindingRecentplayersFieldNumber], ActionBindingEmotestay);
+        output.WriteMessage(ActionBindingEmotestayFieldNumber, field_names[20], ActionBindingEmotestay);
       }
       if (hasActionBindingEmoteattack) {
         output.WriteMessage(ActionBindingEmoteattackFieldNumber, field_names[7], ActionBindingEmoteattack);
       }
       if (hasActionBindingEmoteretreat) {
-        output.WriteMessage(ActionBindingEmoteretreatFieldNumber, field_names[ActionBindingWorldmapFieldNumber], ActionBindingEmoteretreat);
+        output.WriteMessage(ActionBindingEmoteretreatFieldNumber, field_names[17], ActionBindingEmoteretreat);
       }
       if (hasActionBindingEmotehold) {
-        output.WriteMessage(ActionBindingEmoteholdFieldNumber, field_names[ActionBindingQuestsFieldNumber], ActionBindingEmotehold);
+        output.WriteMessage(ActionBindingEmoteholdFieldNumber, field_names[14], ActionBindingEmotehold);
       }
       if (hasActionBindingEmotetakeobjective) {
-        output.WriteMessage(ActionBindingEmotetakeobjectiveFieldNumber, field_names[ActionBindingChatlobbyFieldNumber], ActionBindingEmotetakeobjective);
+        output.WriteMessage(ActionBindingEmotetakeobjectiveFieldNumber, field_names[21], ActionBindingEmotetakeobjective);
       }
       if (hasActionBindingEmotelaugh) {
-        output.WriteMessage(ActionBindingEmotelaughFieldNumber, field_names[ActionBindingLoreFieldNumber], ActionBindingEmotelaugh);
+        output.WriteMessage(ActionBindingEmotelaughFieldNumber, field_names[15], ActionBindingEmotelaugh);
       }
       if (hasActionBindingHoldposition) {
-        output.WriteMessage(ActionBindingHoldpositionFieldNumber, field_names[ActionBindingMapFieldNumber], ActionBindingHoldposition);
+        output.WriteMessage(ActionBindingHoldpositionFieldNumber, field_names[27], ActionBindingHoldposition);
       }
       if (hasActionBindingSystemmastervolumeup) {
-        output.WriteMessage(ActionBindingSystemmastervolumeupFieldNumber, field_names[ActionBindingEmotesorryFieldNumber], ActionBindingSystemmastervolumeup);
+        output.WriteMessage(ActionBindingSystemmastervolumeupFieldNumber, field_names[47], ActionBindingSystemmastervolumeup);
       }
       if (hasActionBindingSystemmastervolumedown) {
-        output.WriteMessage(ActionBindingSystemmastervolumedownFieldNumber, field_names[ActionBindingEmotethanksFieldNumber], ActionBindingSystemmastervolumedown);
+        output.WriteMessage(ActionBindingSystemmastervolumedownFieldNumber, field_names[46], ActionBindingSystemmastervolumedown);
       }
       if (hasActionBindingSystemtogglemusic) {
-        output.WriteMessage(ActionBindingSystemtogglemusicFieldNumber, field_names[ActionBindingEmotedieFieldNumber], ActionBindingSystemtogglemusic);
+        output.WriteMessage(ActionBindingSystemtogglemusicFieldNumber, field_names[49], ActionBindingSystemtogglemusic);
       }
       if (hasActionBindingSystemtogglesound) {
-        output.WriteMessage(ActionBindingSystemtogglesoundFieldNumber, field_names[ActionBindingEmoterunFieldNumber], ActionBindingSystemtogglesound);
+        output.WriteMessage(ActionBindingSystemtogglesoundFieldNumber, field_names[50], ActionBindingSystemtogglesound);
       }
       if (hasActionBindingSystemscreenshot) {
-        output.WriteMessage(ActionBindingSystemscreenshotFieldNumber, field_names[ActionBindingEmotebyeFieldNumber], ActionBindingSystemscreenshot);
+        output.WriteMessage(ActionBindingSystemscreenshotFieldNumber, field_names[48], ActionBindingSystemscreenshot);
       }
       if (hasActionBindingStoneofrecall) {
-        output.WriteMessage(ActionBindingStoneofrecallFieldNumber, field_names[ActionBindingEmotegiveFieldNumber], ActionBindingStoneofrecall);
+        output.WriteMessage(ActionBindingStoneofrecallFieldNumber, field_names[45], ActionBindingStoneofrecall);
       }
       if (hasActionBindingBannerscreen) {
         output.WriteMessage(ActionBindingBannerscreenFieldNumber, field_names[3], ActionBindingBannerscreen);
       }
       if (hasActionBindingLmb) {
-        output.WriteMessage(ActionBindingLmbFieldNumber, field_names[ActionBindingTogglemonsterhpbarsFieldNumber], ActionBindingLmb);
+        output.WriteMessage(ActionBindingLmbFieldNumber, field_names[29], ActionBindingLmb);
       }
       if (hasActionBindingRmb) {
-        output.WriteMessage(ActionBindingRmbFieldNumber, field_names[ActionBindingVoicepttFieldNumber], ActionBindingRmb);
+        output.WriteMessage(ActionBindingRmbFieldNumber, field_names[36], ActionBindingRmb);
       }
       UnknownFields.WriteTo(output);
     }
