@@ -8,7 +8,7 @@ public class ClientPreferencesTests {
     return ActionBinding.CreateBuilder().SetKey1(key1).SetKeyModifierFlags1(flags1).SetKey2(key2).SetKeyModifierFlags2(flags2);
   }
 
-  // Bindings whose accessors live in different pieces of the partial class.
+  // Bindings whose accessors live in different files of the partial class.
   private static Preferences.Builder Prefs() {
     return Preferences.CreateBuilder().SetVersion(7)
         .SetFlags(0x100040)
