@@ -854,7 +854,7 @@ namespace D3.Client {
     }
 
     public static Preferences ParseFrom(byte[] data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
 
     private Preferences MakeReadOnly() {
