@@ -1,5 +1,3 @@
-using pritelor.protocol.achievements;
-
 namespace pritelor.protocol.achievements {
 	[System.CodeDom.Compiler.GeneratedCode("ProtoGen", "2.4.1.473")]
 	[System.Diagnostics.DebuggerNonUserCode]
@@ -54,9 +52,9 @@ namespace pritelor.protocol.achievements {
 
 		public override void WriteTo(Google.ProtocolBuffers.ICodedOutputStream output) {
 			int size = SerializedSize;
-			string[] fieldNames = _requestSnapshotResponseFieldNames;
+			string[] field_names = _requestSnapshotResponseFieldNames;
 			if (hasSnapshot) {
-				output.WriteMessage(1, fieldNames[0], Snapshot);
+				output.WriteMessage(1, field_names[0], Snapshot);
 			}
 			UnknownFields.WriteTo(output);
 		}
@@ -222,19 +220,19 @@ namespace pritelor.protocol.achievements {
 
 			public override Builder MergeFrom(Google.ProtocolBuffers.ICodedInputStream input, Google.ProtocolBuffers.ExtensionRegistry extensionRegistry) {
 				PrepareBuilder();
-				Google.ProtocolBuffers.UnknownFieldSet.Builder unknown = null;
+				Google.ProtocolBuffers.UnknownFieldSet.Builder unknownFields = null;
 				uint tag;
-				string fieldName;
-				while (input.ReadTag(out tag, out fieldName)) {
-					if (tag == 0 && fieldName != null) {
-						int ordinal = System.Array.BinarySearch(_requestSnapshotResponseFieldNames, fieldName, System.StringComparer.Ordinal);
-						if (ordinal >= 0) {
-							tag = _requestSnapshotResponseFieldTags[ordinal];
+				string field_name;
+				while (input.ReadTag(out tag, out field_name)) {
+					if (tag == 0 && field_name != null) {
+						int field_ordinal = System.Array.BinarySearch(_requestSnapshotResponseFieldNames, field_name, System.StringComparer.Ordinal);
+						if (field_ordinal >= 0) {
+							tag = _requestSnapshotResponseFieldTags[field_ordinal];
 						} else {
-							if (unknown == null) {
-								unknown = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(this.UnknownFields);
+							if (unknownFields == null) {
+								unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(this.UnknownFields);
 							}
-							ParseUnknownField(input, unknown, extensionRegistry, tag, fieldName);
+							ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
 							continue;
 						}
 					}
@@ -243,15 +241,15 @@ namespace pritelor.protocol.achievements {
 							throw Google.ProtocolBuffers.InvalidProtocolBufferException.InvalidTag();
 						default: {
 							if (Google.ProtocolBuffers.WireFormat.IsEndGroupTag(tag)) {
-								if (unknown != null) {
-									this.UnknownFields = unknown.Build();
+								if (unknownFields != null) {
+									this.UnknownFields = unknownFields.Build();
 								}
 								return this;
 							}
-							if (unknown == null) {
-								unknown = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(this.UnknownFields);
+							if (unknownFields == null) {
+								unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(this.UnknownFields);
 							}
-							ParseUnknownField(input, unknown, extensionRegistry, tag, fieldName);
+							ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
 							break;
 						}
 						case 10: {
@@ -265,8 +263,8 @@ namespace pritelor.protocol.achievements {
 						}
 					}
 				}
-				if (unknown != null) {
-					this.UnknownFields = unknown.Build();
+				if (unknownFields != null) {
+					this.UnknownFields = unknownFields.Build();
 				}
 				return this;
 			}
@@ -365,9 +363,9 @@ namespace pritelor.protocol.achievements {
 
 		public override void WriteTo(Google.ProtocolBuffers.ICodedOutputStream output) {
 			int size = SerializedSize;
-			string[] fieldNames = _initializeRequestFieldNames;
+			string[] field_names = _initializeRequestFieldNames;
 			if (hasProgramId) {
-				output.WriteFixed32(1, fieldNames[0], ProgramId);
+				output.WriteFixed32(1, field_names[0], ProgramId);
 			}
 			UnknownFields.WriteTo(output);
 		}
@@ -533,19 +531,19 @@ namespace pritelor.protocol.achievements {
 
 			public override Builder MergeFrom(Google.ProtocolBuffers.ICodedInputStream input, Google.ProtocolBuffers.ExtensionRegistry extensionRegistry) {
 				PrepareBuilder();
-				Google.ProtocolBuffers.UnknownFieldSet.Builder unknown = null;
+				Google.ProtocolBuffers.UnknownFieldSet.Builder unknownFields = null;
 				uint tag;
-				string fieldName;
-				while (input.ReadTag(out tag, out fieldName)) {
-					if (tag == 0 && fieldName != null) {
-						int ordinal = System.Array.BinarySearch(_initializeRequestFieldNames, fieldName, System.StringComparer.Ordinal);
-						if (ordinal >= 0) {
-							tag = _initializeRequestFieldTags[ordinal];
+				string field_name;
+				while (input.ReadTag(out tag, out field_name)) {
+					if (tag == 0 && field_name != null) {
+						int field_ordinal = System.Array.BinarySearch(_initializeRequestFieldNames, field_name, System.StringComparer.Ordinal);
+						if (field_ordinal >= 0) {
+							tag = _initializeRequestFieldTags[field_ordinal];
 						} else {
-							if (unknown == null) {
-								unknown = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(this.UnknownFields);
+							if (unknownFields == null) {
+								unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(this.UnknownFields);
 							}
-							ParseUnknownField(input, unknown, extensionRegistry, tag, fieldName);
+							ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
 							continue;
 						}
 					}
@@ -554,15 +552,15 @@ namespace pritelor.protocol.achievements {
 							throw Google.ProtocolBuffers.InvalidProtocolBufferException.InvalidTag();
 						default: {
 							if (Google.ProtocolBuffers.WireFormat.IsEndGroupTag(tag)) {
-								if (unknown != null) {
-									this.UnknownFields = unknown.Build();
+								if (unknownFields != null) {
+									this.UnknownFields = unknownFields.Build();
 								}
 								return this;
 							}
-							if (unknown == null) {
-								unknown = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(this.UnknownFields);
+							if (unknownFields == null) {
+								unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(this.UnknownFields);
 							}
-							ParseUnknownField(input, unknown, extensionRegistry, tag, fieldName);
+							ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
 							break;
 						}
 						case 13: {
@@ -571,8 +569,8 @@ namespace pritelor.protocol.achievements {
 						}
 					}
 				}
-				if (unknown != null) {
-					this.UnknownFields = unknown.Build();
+				if (unknownFields != null) {
+					this.UnknownFields = unknownFields.Build();
 				}
 				return this;
 			}

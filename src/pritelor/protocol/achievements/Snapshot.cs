@@ -70,12 +70,12 @@ namespace pritelor.protocol.achievements {
 
     public override void WriteTo(pb::ICodedOutputStream output) {
       int size = SerializedSize;
-      string[] fieldNames = _snapshotFieldNames;
+      string[] field_names = _snapshotFieldNames;
       if (achievementSnapshot_.Count > 0) {
-        output.WriteMessageArray(1, fieldNames[0], achievementSnapshot_);
+        output.WriteMessageArray(1, field_names[0], achievementSnapshot_);
       }
       if (criteriaSnapshot_.Count > 0) {
-        output.WriteMessageArray(2, fieldNames[1], criteriaSnapshot_);
+        output.WriteMessageArray(2, field_names[1], criteriaSnapshot_);
       }
       UnknownFields.WriteTo(output);
     }
@@ -238,17 +238,17 @@ namespace pritelor.protocol.achievements {
         PrepareBuilder();
         pb::UnknownFieldSet.Builder unknownFields = null;
         uint tag;
-        string fieldName;
-        while (input.ReadTag(out tag, out fieldName)) {
-          if (tag == 0 && fieldName != null) {
-            int fieldOrdinal = global::System.Array.BinarySearch(_snapshotFieldNames, fieldName, global::System.StringComparer.Ordinal);
-            if (fieldOrdinal >= 0) {
-              tag = _snapshotFieldTags[fieldOrdinal];
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if (tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_snapshotFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if (field_ordinal >= 0) {
+              tag = _snapshotFieldTags[field_ordinal];
             } else {
               if (unknownFields == null) {
                 unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
               }
-              ParseUnknownField(input, unknownFields, extensionRegistry, tag, fieldName);
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
               continue;
             }
           }
@@ -266,15 +266,15 @@ namespace pritelor.protocol.achievements {
               if (unknownFields == null) {
                 unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
               }
-              ParseUnknownField(input, unknownFields, extensionRegistry, tag, fieldName);
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
               break;
             }
             case 10: {
-              input.ReadMessageArray(tag, fieldName, result.achievementSnapshot_, global::pritelor.protocol.achievements.AchievementUpdateRecord.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.achievementSnapshot_, global::pritelor.protocol.achievements.AchievementUpdateRecord.DefaultInstance, extensionRegistry);
               break;
             }
             case 18: {
-              input.ReadMessageArray(tag, fieldName, result.criteriaSnapshot_, global::pritelor.protocol.achievements.CriteriaUpdateRecord.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.criteriaSnapshot_, global::pritelor.protocol.achievements.CriteriaUpdateRecord.DefaultInstance, extensionRegistry);
               break;
             }
           }
