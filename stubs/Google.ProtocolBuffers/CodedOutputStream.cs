@@ -38,32 +38,32 @@ namespace Google.ProtocolBuffers {
       get { return output; }
     }
 
-    private void Tag(int fieldNumber, gp.WireFormat.WireType type) {
+    private void WriteTag(int fieldNumber, gp.WireFormat.WireType type) {
       output.WriteTag(fieldNumber, type);
     }
 
-    public void WriteUInt64(int fieldNumber, string fieldName, ulong value) { Tag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteUInt64(value); }
-    public void WriteInt32(int fieldNumber, string fieldName, int value) { Tag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteInt32(value); }
-    public void WriteFixed32(int fieldNumber, string fieldName, uint value) { Tag(fieldNumber, gp.WireFormat.WireType.Fixed32); output.WriteFixed32(value); }
-    public void WriteBool(int fieldNumber, string fieldName, bool value) { Tag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteBool(value); }
-    public void WriteString(int fieldNumber, string fieldName, string value) { Tag(fieldNumber, gp.WireFormat.WireType.LengthDelimited); output.WriteString(value); }
-    public void WriteUInt32(int fieldNumber, string fieldName, uint value) { Tag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteUInt32(value); }
-    public void WriteSFixed32(int fieldNumber, string fieldName, int value) { Tag(fieldNumber, gp.WireFormat.WireType.Fixed32); output.WriteSFixed32(value); }
-    public void WriteSFixed64(int fieldNumber, string fieldName, long value) { Tag(fieldNumber, gp.WireFormat.WireType.Fixed64); output.WriteSFixed64(value); }
-    public void WriteSInt32(int fieldNumber, string fieldName, int value) { Tag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteSInt32(value); }
+    public void WriteUInt64(int fieldNumber, string fieldName, ulong value) { WriteTag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteUInt64(value); }
+    public void WriteInt32(int fieldNumber, string fieldName, int value) { WriteTag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteInt32(value); }
+    public void WriteFixed32(int fieldNumber, string fieldName, uint value) { WriteTag(fieldNumber, gp.WireFormat.WireType.Fixed32); output.WriteFixed32(value); }
+    public void WriteBool(int fieldNumber, string fieldName, bool value) { WriteTag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteBool(value); }
+    public void WriteString(int fieldNumber, string fieldName, string value) { WriteTag(fieldNumber, gp.WireFormat.WireType.LengthDelimited); output.WriteString(value); }
+    public void WriteUInt32(int fieldNumber, string fieldName, uint value) { WriteTag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteUInt32(value); }
+    public void WriteSFixed32(int fieldNumber, string fieldName, int value) { WriteTag(fieldNumber, gp.WireFormat.WireType.Fixed32); output.WriteSFixed32(value); }
+    public void WriteSFixed64(int fieldNumber, string fieldName, long value) { WriteTag(fieldNumber, gp.WireFormat.WireType.Fixed64); output.WriteSFixed64(value); }
+    public void WriteSInt32(int fieldNumber, string fieldName, int value) { WriteTag(fieldNumber, gp.WireFormat.WireType.Varint); output.WriteSInt32(value); }
 
     public void WriteBytes(int fieldNumber, string fieldName, ByteString value) {
-      Tag(fieldNumber, gp.WireFormat.WireType.LengthDelimited);
+      WriteTag(fieldNumber, gp.WireFormat.WireType.LengthDelimited);
       output.WriteBytes(gp.UnsafeByteOperations.UnsafeWrap(value.Bytes));
     }
 
     public void WriteEnum(int fieldNumber, string fieldName, int value, object rawValue) {
-      Tag(fieldNumber, gp.WireFormat.WireType.Varint);
+      WriteTag(fieldNumber, gp.WireFormat.WireType.Varint);
       output.WriteEnum(value);
     }
 
     public void WriteMessage(int fieldNumber, string fieldName, IMessage value) {
-      Tag(fieldNumber, gp.WireFormat.WireType.LengthDelimited);
+      WriteTag(fieldNumber, gp.WireFormat.WireType.LengthDelimited);
       output.WriteLength(value.SerializedSize);
       value.WriteTo(this);
     }
@@ -81,28 +81,28 @@ namespace Google.ProtocolBuffers {
     }
 
     public void WritePackedUInt64Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<ulong> list) {
-      Packed(fieldNumber, calculatedSize);
+      WritePackedTagAndLength(fieldNumber, calculatedSize);
       foreach (ulong value in list) output.WriteUInt64(value);
     }
 
     public void WritePackedSInt64Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<long> list) {
-      Packed(fieldNumber, calculatedSize);
+      WritePackedTagAndLength(fieldNumber, calculatedSize);
       foreach (long value in list) output.WriteSInt64(value);
     }
 
     public void WritePackedFloatArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<float> list) {
-      Packed(fieldNumber, calculatedSize);
+      WritePackedTagAndLength(fieldNumber, calculatedSize);
       foreach (float value in list) output.WriteFloat(value);
     }
 
     public void WritePackedDoubleArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<double> list) {
-      Packed(fieldNumber, calculatedSize);
+      WritePackedTagAndLength(fieldNumber, calculatedSize);
       foreach (double value in list) output.WriteDouble(value);
     }
 
     /// <summary>calculatedSize is the byte length of the packed values, without tag and length.</summary>
-    private void Packed(int fieldNumber, int calculatedSize) {
-      Tag(fieldNumber, gp.WireFormat.WireType.LengthDelimited);
+    private void WritePackedTagAndLength(int fieldNumber, int calculatedSize) {
+      WriteTag(fieldNumber, gp.WireFormat.WireType.LengthDelimited);
       output.WriteLength(calculatedSize);
     }
 

@@ -32,9 +32,9 @@ namespace Google.ProtocolBuffers {
   /// new empty instance made through its private constructor.
   /// </summary>
   internal static class MessageInfo<TMessage> {
-    private const BindingFlags Static = BindingFlags.Public | BindingFlags.Static;
-    private static readonly PropertyInfo defaultInstance = typeof(TMessage).GetProperty("DefaultInstance", Static);
-    private static readonly PropertyInfo descriptor = typeof(TMessage).GetProperty("Descriptor", Static);
+    private const BindingFlags PublicStatic = BindingFlags.Public | BindingFlags.Static;
+    private static readonly PropertyInfo defaultInstance = typeof(TMessage).GetProperty("DefaultInstance", PublicStatic);
+    private static readonly PropertyInfo descriptor = typeof(TMessage).GetProperty("Descriptor", PublicStatic);
 
     internal static TMessage DefaultInstance {
       get { return (TMessage) defaultInstance.GetValue(null); }
