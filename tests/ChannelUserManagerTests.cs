@@ -13,11 +13,11 @@ using Presence = pritelor.protocol.presence;
 public class ChannelUserManagerTests {
   // A caller's channel that hands the request straight to a service, after checking that the Stub
   // sent the request and response types the service declares for that method.
-  private sealed class LoopChannel : IRpcChannel {
+  private sealed class LoopbackChannel : IRpcChannel {
     private readonly IService service;
     public readonly List<string> Methods = new List<string>();
 
-    public LoopChannel(IService service) {
+    public LoopbackChannel(IService service) {
       this.service = service;
     }
 
@@ -94,7 +94,7 @@ public class ChannelUserManagerTests {
   [Fact]
   public void ChannelCallsReachTheirHandlersAndRepliesTheirCallers() {
     var impl = new ChannelImpl();
-    var loop = new LoopChannel(impl);
+    var loop = new LoopbackChannel(impl);
     Channel stub = Channel.CreateStub(loop);
     var replies = new List<byte[]>();
     Action<NoData> done = reply => replies.Add(reply.ToByteArray());
@@ -113,7 +113,7 @@ public class ChannelUserManagerTests {
   [Fact]
   public void ChannelSubscriberCallsReachTheirHandlersAndRepliesTheirCallers() {
     var impl = new SubscriberImpl();
-    var loop = new LoopChannel(impl);
+    var loop = new LoopbackChannel(impl);
     ChannelSubscriber stub = ChannelSubscriber.CreateStub(loop);
     var replies = new List<byte[]>();
     Action<NO_RESPONSE> done = reply => replies.Add(reply.ToByteArray());
@@ -144,7 +144,7 @@ public class ChannelUserManagerTests {
   [Fact]
   public void UserManagerNotifyCallsReachTheirHandlersAndRepliesTheirCallers() {
     var impl = new UserManagerNotifyImpl();
-    var loop = new LoopChannel(impl);
+    var loop = new LoopbackChannel(impl);
     UserManagerNotify stub = UserManagerNotify.CreateStub(loop);
     var replies = new List<byte[]>();
     Action<NO_RESPONSE> done = reply => replies.Add(reply.ToByteArray());

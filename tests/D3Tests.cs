@@ -85,7 +85,7 @@ public class D3Tests {
     AccountDefinition parsed = AccountDefinition.ParseFrom(built.ToByteArray());
 
     Assert.Equal(3U, parsed.Version);
-    Assert.Equal(1U, parsed.Digest.Flags);
+    Assert.Equal((uint) D3.Account.Digest.Types.Flags.HARDCORE_HERO_UNLOCKED, parsed.Digest.Flags);
     Assert.Equal(Entity(5).ToByteArray(), parsed.Digest.LastPlayedHeroId.ToByteArray());
     Assert.Equal(8U, parsed.Digest.BannerConfiguration.Pattern);
     Assert.Equal(new byte[] { 8, 9 }, parsed.SavedAttributes.ToByteArray());
@@ -125,7 +125,7 @@ public class D3Tests {
         .SetHero(Plain<D3.Hero.SavedData, D3.Hero.SavedData.Builder>(5))
         .AddServicedTokens(Entity(6)).AddServicedTokens(Entity(7)).Build();
     Escrow parsed = Escrow.ParseFrom(escrow.ToByteArray());
-    Assert.Equal(1U, parsed.Version);
+    Assert.Equal((uint) Escrow.Types.Version.CURRENT_VERSION, parsed.Version);
     Assert.Equal(Item(3).ToByteArray(), parsed.AuctionItem.Id.ToByteArray());
     Assert.Equal(4U, parsed.AuctionItem.Generator.Seed);
     Assert.Equal(new byte[] { 8, 5 }, parsed.Hero.ToByteArray());

@@ -14,7 +14,7 @@ using Xunit;
 
 public class ExchangeConnectionTests {
   /// <summary>Records what a Stub hands over and answers with the response prototype.</summary>
-  private sealed class Channel : IRpcChannel {
+  private sealed class RecordingChannel : IRpcChannel {
     public MethodDescriptor Method;
     public IMessage Request, Prototype;
 
@@ -30,7 +30,7 @@ public class ExchangeConnectionTests {
   // Every method: the service's dispatch reaches the Stub's handler, which sends that very method with
   // the request over the channel, expecting the response type; the handler of the method's name
   // takes exactly these types.
-  private static void DispatchesEveryMethodThroughTheStub(IService stub, Channel channel) {
+  private static void DispatchesEveryMethodThroughTheStub(IService stub, RecordingChannel channel) {
     Type service = stub.GetType().BaseType;
     Assert.Equal(service.Name, stub.DescriptorForType.Name);
     Assert.Equal(service.GetMethods().Count(m => m.IsAbstract), stub.DescriptorForType.Methods.Count);
@@ -42,15 +42,15 @@ public class ExchangeConnectionTests {
       Assert.Same(request, channel.Request);
       Assert.Same(stub.GetResponsePrototype(method), channel.Prototype);
       Assert.Same(channel.Prototype, response);
-      ParameterInfo[] handler = service.GetMethod(method.Name).GetParameters();
-      Assert.Equal(request.GetType(), handler[1].ParameterType);
-      Assert.Equal(typeof(Action<>).MakeGenericType(response.GetType()), handler[2].ParameterType);
+      ParameterInfo[] handlerParameters = service.GetMethod(method.Name).GetParameters();
+      Assert.Equal(request.GetType(), handlerParameters[1].ParameterType);
+      Assert.Equal(typeof(Action<>).MakeGenericType(response.GetType()), handlerParameters[2].ParameterType);
     }
   }
 
   [Fact]
   public void ServicesDispatchAndStubsCallEveryMethod() {
-    Channel channel = new Channel();
+    RecordingChannel channel = new RecordingChannel();
     DispatchesEveryMethodThroughTheStub(pritelor.protocol.exchange.ExchangeService.CreateStub(channel), channel);
     DispatchesEveryMethodThroughTheStub(pritelor.protocol.connection.ConnectionService.CreateStub(channel), channel);
     DispatchesEveryMethodThroughTheStub(ChannelInvitationNotify.CreateStub(channel), channel);
@@ -58,7 +58,7 @@ public class ExchangeConnectionTests {
 
   [Fact]
   public void ServiceRefusesARequestOfTheWrongType() {
-    IService connection = pritelor.protocol.connection.ConnectionService.CreateStub(new Channel());
+    IService connection = pritelor.protocol.connection.ConnectionService.CreateStub(new RecordingChannel());
     Assert.Throws<InvalidCastException>(() => connection.CallMethod(
         pritelor.protocol.connection.ConnectionService.Descriptor.Methods[0], null, BindRequest.DefaultInstance, r => { }));
   }

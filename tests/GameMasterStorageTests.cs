@@ -15,13 +15,13 @@ using DescriptorFile = pritelor.protocol.Descriptor;
 
 public class GameMasterStorageTests {
   /// <summary>Hands a Stub's call to a server-side service, as a transport would.</summary>
-  private sealed class Loopback : IRpcChannel {
-    private readonly IService server;
-    public Loopback(IService server) { this.server = server; }
+  private sealed class LoopbackChannel : IRpcChannel {
+    private readonly IService service;
+    public LoopbackChannel(IService service) { this.service = service; }
     public void CallMethod(MethodDescriptor method, IRpcController controller, IMessage request,
         IMessage responsePrototype, Action<IMessage> done) {
-      Assert.Same(server.GetResponsePrototype(method), responsePrototype);
-      server.CallMethod(method, controller, request, done);
+      Assert.Same(service.GetResponsePrototype(method), responsePrototype);
+      service.CallMethod(method, controller, request, done);
     }
   }
 
@@ -71,14 +71,14 @@ public class GameMasterStorageTests {
     // Field 1 (game_handle), length 2, holding field 1 = 1.
     byte[] handle = { 10, 2, 8, 1 };
     JoinGameResponse joined = null;
-    GameMaster.CreateStub(new Loopback(master)).JoinGame(null, new JoinGameRequest.Builder().MergeFrom(handle).Build(), r => joined = r);
+    GameMaster.CreateStub(new LoopbackChannel(master)).JoinGame(null, new JoinGameRequest.Builder().MergeFrom(handle).Build(), r => joined = r);
     Assert.Equal(handle, joined.ToByteArray());
 
-    EachMethodReachesItsImplementation(GameMaster.CreateStub(new Loopback(master)), master, () => master.Called);
+    EachMethodReachesItsImplementation(GameMaster.CreateStub(new LoopbackChannel(master)), master, () => master.Called);
     var masterSubscriber = new MasterSubscriber();
-    EachMethodReachesItsImplementation(GameMasterSubscriber.CreateStub(new Loopback(masterSubscriber)), masterSubscriber, () => masterSubscriber.Called);
+    EachMethodReachesItsImplementation(GameMasterSubscriber.CreateStub(new LoopbackChannel(masterSubscriber)), masterSubscriber, () => masterSubscriber.Called);
     var factorySubscriber = new FactorySubscriber();
-    EachMethodReachesItsImplementation(GameFactorySubscriber.CreateStub(new Loopback(factorySubscriber)), factorySubscriber, () => factorySubscriber.Called);
+    EachMethodReachesItsImplementation(GameFactorySubscriber.CreateStub(new LoopbackChannel(factorySubscriber)), factorySubscriber, () => factorySubscriber.Called);
   }
 
   // Path holds its data as unknown fields: field 1 = 3, field 2 = "ab".
